@@ -267,7 +267,7 @@ namespace PelviRix
         {
             // Throws from the constructor if the image file is missing, because Image.FromFile
             // does not return null.
-            nodata = Image.FromFile(QRGenerator.prgDirectory+"\\images\\nodata.jpg");
+            nodata = Image.FromFile(QRGenerator.prgDirectory + System.IO.Path.DirectorySeparatorChar + "images" + System.IO.Path.DirectorySeparatorChar + "nodata.jpg");
         }
 
         /// <summary>
@@ -932,6 +932,13 @@ namespace PelviRix
                 updateMatrix();
                 dataChanged = false;
             }
+            // Data that cannot be encoded at this level has no matrix: it shows the placeholder,
+            // as empty data does.
+            if (matrix == null)
+            {
+                data = "";
+                return RenderCode();
+            }
 
             // Runs on every render because TrueWidth depends on width, border and sameBitSize, not
             // only on the matrix.
@@ -1335,6 +1342,34 @@ namespace PelviRix
             }
             borderImage.UnlockBits(bd);
             img.UnlockBits(dd);
+        }
+
+        /// <summary>
+        /// Finds the modules whose centre the logo, painted alone onto img, covers. Sets
+        /// logoCovers to their share of all modules in percent and, unless keepBits is set,
+        /// clears them in the matrix so the logo sits on light modules.
+        /// </summary>
+        /// <param name="img">Bitmap; the canvas holding only the logo.</param>
+        /// <param name="keepBits">Bool; true leaves the matrix as it is.</param>
+        public void doRemoveHitBits(Bitmap img, bool keepBits)
+        {
+            int hits = 0;
+            for (int j = 0; j < matrixWidth; j++)
+            {
+                for (int i = 0; i < matrixWidth; i++)
+                {
+                    if (img.GetPixel(left[i] + (bwidth[i] / 2), left[j] + (bwidth[j] / 2)).A == 0)
+                    {
+                        continue;
+                    }
+                    hits++;
+                    if (!keepBits)
+                    {
+                        matrix[i, j] = false;
+                    }
+                }
+            }
+            logoCovers = 100f * hits / (matrixWidth * matrixWidth);
         }
 
         /// <summary>

@@ -20,8 +20,6 @@ namespace PelviRix
 		
 		public CustomRenderer render = new CustomRenderer();
 
-		private QRProperties qrprop = new QRProperties();
-
 		/// <summary>
 		/// Throws Win32Exception when the file cannot be loaded as a cursor, for example when the
 		/// path is missing. Callers in the constructor do not catch it, so a missing cursor file
@@ -29,7 +27,10 @@ namespace PelviRix
 		/// </summary>
 		public static Cursor LoadCustomCursor(string path)
 		{
-			IntPtr hCurs = LoadCursorFromFile(path);
+			IntPtr hCurs;
+			// Where user32 is not there (Mono), the cursor file is loaded directly.
+			try { hCurs = LoadCursorFromFile(path); }
+			catch (TypeLoadException) { return new Cursor(path); }
 			if (hCurs == IntPtr.Zero) throw new Win32Exception();
 			var curs = new Cursor(hCurs);
 			// Note: force the cursor to own the handle so it gets released properly

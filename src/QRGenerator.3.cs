@@ -4,23 +4,14 @@ using System.Text;
 using Gma.QrCodeNet.Encoding;
 using Gma.QrCodeNet.Encoding.Windows.Render;
 using PureComponents;
-using PureComponents.RecentFiles;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Media;
 using System.Threading;
-using PureComponents.TipOfTheDay;
 using PureComponents.EntrySet.Controls;
 using System.Net.NetworkInformation;
 using System.Management;
-using FormManagerControls;
 using System.Resources;
-using HtmlWorker;
-using PureComponents.UpdateNotifier;
-using VersionComparing;
-using RetailerHelper_Classes.SystemStatistics;
-using RetailerHelper_Classes;
-using OnlineRequest;
 
 namespace PelviRix
 {
@@ -244,7 +235,7 @@ namespace PelviRix
 
                     if (editBoxPPVersandkosten.Text.Length > 0)
                     {
-                        ret += "&shipping" + System.Web.HttpUtility.UrlEncode(editBoxPPVersandkosten.Text.Replace(Char.Parse(","), Char.Parse(".")), System.Text.Encoding.UTF8);
+                        ret += "&shipping=" + System.Web.HttpUtility.UrlEncode(editBoxPPVersandkosten.Text.Replace(Char.Parse(","), Char.Parse(".")), System.Text.Encoding.UTF8);
                     }
 
                     if (editBoxPPSuccess.Text.Length > 0)
@@ -889,7 +880,7 @@ namespace PelviRix
         private void tabSMS_TextChanged(object sender, EventArgs e)
         {
             // SMS text is counted against 160 characters.
-            labelSMSCharsLeft.Text = tabSMS.Text.Length + " von 160 Zeicher verwendet";
+            labelSMSCharsLeft.Text = editSMSMessage.Text.Length + " von 160 Zeicher verwendet";
             updatePreview(null, null);
         }
 

@@ -7,9 +7,7 @@ using System.Resources;
 
 using Gma.QrCodeNet.Encoding;
 using Gma.QrCodeNet.Encoding.Windows.Render;
-using Gma.QrCodeNet.Encoding.Windows.Forms;
 
-using PelviRix.Split_Barcode_Writer.Barcode;
 
 using PureComponents.EntrySet;
 using PureComponents.EntrySet.Controls;
@@ -19,11 +17,7 @@ using System.Net.NetworkInformation;
 using System.Web.Script.Serialization;
 using System.Security.Cryptography;
 using System.Xml.Serialization;
-using Del.TreeView;
-using System.Windows.Media.Animation;
 using MediaSlider;
-using System.Windows;
-using model;
 
 namespace PelviRix
 {
@@ -862,7 +856,7 @@ namespace PelviRix
             this.panelPreview.AutoScroll = true;
             this.panelPreview.AutoSizeMode = AutoSizeMode.GrowAndShrink;
             this.panelPreview.BackColor = Color.White;
-            this.panelPreview.BorderStyle = BorderStyle.Fixed3D;
+            this.panelPreview.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.panelPreview.Controls.Add(qrSpinner);
             this.panelPreview.Controls.Add(preview);
             this.panelPreview.Dock = DockStyle.Fill;

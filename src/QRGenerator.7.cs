@@ -18,7 +18,6 @@ using System.Media;
 using PureComponents.EntrySet;
 using PureComponents.EntrySet.Controls;
 using System.Net.Mail;
-using PureComponents.EntrySet.Enumerations;
 using System.Web;
 using System.Xml.XPath;
 using System.IO.Compression;

@@ -630,6 +630,10 @@ namespace PelviRix {
 			this.comboECC.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.None;
 			this.comboECC.Description = null;
 			this.comboECC.DropDownMode = PureComponents.EntrySet.Controls.DropDownMode.DropDownList;
+			this.comboECC.Items.Add("Niedrig (7%)");
+			this.comboECC.Items.Add("Mittel (15%)");
+			this.comboECC.Items.Add("Hoch (25%)");
+			this.comboECC.Items.Add("Sehr hoch (30%)");
 			this.comboECC.FormManagerStyle = this.dark_edit;
 			this.comboECC.LeftMark = new PureComponents.EntrySet.Mark() {
 				Style = new PureComponents.EntrySet.MarkStyle() {

@@ -455,7 +455,7 @@ namespace PelviRix
             this.tabSMS.Style = tabControlStyle7;
             this.tabSMS.TabIndex = 2;
             this.tabSMS.Text = "Telefon/SMS";
-            this.tabSMS.TextChanged += new System.EventHandler(this.tabSMS_TextChanged);
+            this.editSMSMessage.TextChanged += new System.EventHandler(this.tabSMS_TextChanged);
             // 
             // editSMSMessage
             // 

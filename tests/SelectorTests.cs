@@ -1,0 +1,236 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using PelviRix;
+using PureComponents.EntrySet.Lists;
+using Xunit;
+
+namespace QRGenerator.Tests
+{
+	/// <summary>
+	/// The pattern, effect and border windows, opened from the main form and driven through their
+	/// own buttons, list and upload dialog. Uploads go to the user's folder and are deleted again.
+	/// </summary>
+	[Collection("form")]
+	public class SelectorTests : IDisposable
+	{
+		readonly FormFixture F;
+		static readonly string UserDir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "QRCustomizerPro");
+		static readonly string Temp = Path.Combine(Path.GetTempPath(), "seltest");
+		readonly bool userDirExisted = Directory.Exists(UserDir);
+		readonly List<string> createdDirs = new List<string>();
+
+		public SelectorTests(FormFixture f)
+		{
+			F = f;
+			Directory.CreateDirectory(Temp);
+			foreach (string sub in new[] { "singleimages", "compoundimages", "effects", "border" })
+			{
+				string d = Path.Combine(UserDir, sub);
+				if (!Directory.Exists(d)) createdDirs.Add(d);
+				// Left over by an aborted run: would make the upload ask before overwriting.
+				else foreach (string file in Directory.GetFiles(d, "*seltest*")) File.Delete(file);
+			}
+			F.Ui(() => F.Get<Control>("editText").Text = "Auswahl");
+			F.WaitRender();
+		}
+
+		public void Dispose()
+		{
+			foreach (string d in createdDirs)
+				if (Directory.Exists(d) && Directory.GetFileSystemEntries(d).Length == 0) Directory.Delete(d);
+			if (!userDirExisted && Directory.Exists(UserDir) && Directory.GetFileSystemEntries(UserDir).Length == 0) Directory.Delete(UserDir);
+			Directory.Delete(Temp, true);
+		}
+
+		[Fact]
+		public void Pattern_UploadPickRenderDelete()
+		{
+			var s = Open<ImageSelector>("buttonSelectPattern_Click", "imageSelector");
+			string own = Path.Combine(UserDir, "singleimages", "seltest.png");
+			string preview = Path.Combine(UserDir, "singleimages", "_seltest.png");
+
+			QRPattern p = Upload(s, "buttonUploadSingle", Picture("seltest.png", 16, 16, Color.Red));
+			Assert.Equal(2, p.group);
+			Assert.Equal(own, p.imageFile);
+			// A "_" file becomes the preview of the upload of the same name, without an entry.
+			int count = F.Ui(() => List(s).Items.Count);
+			Upload(s, "buttonUploadSingle", Picture("_seltest.png", 16, 16, Color.Green));
+			Assert.Equal(count, F.Ui(() => List(s).Items.Count));
+			Assert.Equal(preview, p.previewImageFile);
+
+			Pick(s, p);
+			Assert.True(F.Ui(() => s.Controls["buttonDelete"].Enabled));
+			F.WaitRender();
+			Assert.Equal(BitRenderMode.singleImage, F.Form.render.bitRender.mode);
+			Assert.True(Count(F.Ui(() => new Bitmap(F.Full)), c => c.R > 150 && c.G < 80 && c.B < 80) > 100);
+
+			F.Ui(() => ((Button)s.Controls["buttonDelete"]).PerformClick());
+			F.WaitRender();
+			Assert.False(File.Exists(own) || File.Exists(preview));
+			Assert.DoesNotContain(p.item, F.Form.pattern.pattern);
+			Assert.Equal(BitRenderMode.singleColor, F.Form.render.bitRender.mode);
+
+			// A sheet of tiles (here all squares take tile 0, at 4,4) is a multi image, group 3.
+			QRPattern m = Upload(s, "buttonUploadMulti", Picture("seltest_0.png", 136, 136, Color.Blue));
+			Assert.Equal(3, m.group);
+			Pick(s, m);
+			F.WaitRender();
+			Assert.Equal(BitRenderMode.multiImage, F.Form.render.bitRender.mode);
+			F.Ui(() => ((Button)s.Controls["buttonDelete"]).PerformClick());
+			Assert.False(File.Exists(m.imageFile));
+			F.Ui(() => s.Hide());
+		}
+
+		[Fact]
+		public void Effect_UploadPickChangesRenderNoEffectRestores()
+		{
+			Bitmap before = F.Ui(() => new Bitmap(F.Full));
+			var s = Open<EffectSelector>("buttonSelectEffect_Click", "effectSelector");
+			QRPattern e = Upload(s, "buttonUpload", Picture("seltest-effect.png", 32, 32, Color.White));
+			Assert.Equal(5, e.group);
+			Assert.StartsWith(Path.Combine(UserDir, "effects"), e.imageFile);
+
+			Pick(s, e);
+			F.WaitRender();
+			Assert.NotNull(F.Form.render.effectImage);
+			Assert.True(Differs(before, F.Ui(() => new Bitmap(F.Full))));
+
+			F.Ui(() => ((Button)s.Controls["buttonNoPattern"]).PerformClick());
+			F.WaitRender();
+			Assert.False(F.Ui(() => s.Visible));
+			Assert.Null(F.Form.render.effectImage);
+			Assert.False(Differs(before, F.Ui(() => new Bitmap(F.Full))));
+
+			F.Ui(() => s.Show());
+			F.Ui(() => ((Button)s.Controls["buttonDelete"]).PerformClick());
+			Assert.False(File.Exists(e.imageFile));
+			F.Ui(() => s.Hide());
+		}
+
+		[Fact]
+		public void Border_UploadPickDrawsFrameNoBorderClears()
+		{
+			Bitmap before = F.Ui(() => new Bitmap(F.Full));
+			var s = Open<BorderSelector>("buttonSelectBorder_Click", "borderSelector");
+			// Blue keeps the code opaque, green mixes in the border colour: a green ring is the frame.
+			string frame = Path.Combine(Temp, "seltest-frame.png");
+			using (var b = new Bitmap(64, 64))
+			{
+				using (var g = Graphics.FromImage(b)) { g.Clear(Color.FromArgb(0, 255, 255)); g.FillRectangle(Brushes.Blue, 8, 8, 48, 48); }
+				b.Save(frame);
+			}
+			QRPattern p = Upload(s, "buttonUpload", frame);
+			Assert.Equal(7, p.group);
+
+			Pick(s, p);
+			F.WaitRender();
+			Assert.True(F.Ui(() => F.Get<PureComponents.EntrySet.Controls.CheckBox>("checkShowBorder").Checked));
+			Assert.True(Differs(before, F.Ui(() => new Bitmap(F.Full))));
+
+			F.Ui(() => ((Button)s.Controls["buttonNoPattern"]).PerformClick());
+			F.WaitRender();
+			Assert.False(F.Ui(() => F.Get<PureComponents.EntrySet.Controls.CheckBox>("checkShowBorder").Checked));
+			Assert.False(Differs(before, F.Ui(() => new Bitmap(F.Full))));
+
+			F.Ui(() => s.Show());
+			F.Ui(() => ((Button)s.Controls["buttonDelete"]).PerformClick());
+			Assert.False(File.Exists(p.imageFile));
+			F.Ui(() => s.Hide());
+		}
+
+		/// <summary>Clicks the main form's button and returns the window it shows.</summary>
+		T Open<T>(string handler, string field) where T : Form
+		{
+			F.Call(handler, null, EventArgs.Empty);
+			T s = F.Get<T>(field);
+			Assert.True(F.Ui(() => s.Visible));
+			return s;
+		}
+
+		static PictureList List(Form s) { return (PictureList)s.Controls["pictureList"]; }
+
+		/// <summary>
+		/// Clicks the window's upload button and answers its file dialog with the file, as a user
+		/// types the name and presses Open. Returns the pattern of the newest list entry.
+		/// </summary>
+		QRPattern Upload(Form s, string button, string file)
+		{
+			return F.Ui(() =>
+			{
+				var timer = new Timer { Interval = 100 };
+				timer.Tick += delegate
+				{
+					foreach (Form d in Application.OpenForms.Cast<Form>().ToList())
+					{
+						if (!d.Modal || d.AcceptButton == null) continue;
+						timer.Stop();
+						AllControls(d).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+						((Button)d.AcceptButton).PerformClick();
+					}
+				};
+				timer.Start();
+				((Button)s.Controls[button]).PerformClick();
+				timer.Dispose();
+				return (QRPattern)List(s).Items.Last().Tag;
+			});
+		}
+
+		/// <summary>Clicks the pattern's entry in the window's list.</summary>
+		void Pick(Form s, QRPattern p)
+		{
+			F.Ui(() =>
+			{
+				PictureList list = List(s);
+				var cells = (List<KeyValuePair<PictureListItem, Rectangle>>)typeof(PictureList).GetField("cells", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list);
+				Rectangle r = cells.First(c => c.Key == p.item).Value;
+				list.AutoScrollPosition = new Point(0, r.Top);
+				Point at = new Point(r.X + r.Width / 2 + list.AutoScrollPosition.X, r.Y + r.Height / 2 + list.AutoScrollPosition.Y);
+				typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { new MouseEventArgs(MouseButtons.Left, 1, at.X, at.Y, 0) });
+			});
+			Assert.Same(p.item, F.Ui(() => List(s).SelectedItem));
+		}
+
+		static IEnumerable<Control> AllControls(Control c)
+		{
+			foreach (Control k in c.Controls)
+			{
+				yield return k;
+				foreach (Control x in AllControls(k)) yield return x;
+			}
+		}
+
+		static string Picture(string name, int w, int h, Color c)
+		{
+			string file = Path.Combine(Temp, name);
+			using (var b = new Bitmap(w, h))
+			{
+				using (var g = Graphics.FromImage(b)) g.Clear(c);
+				b.Save(file);
+			}
+			return file;
+		}
+
+		static int Count(Bitmap b, Func<Color, bool> match)
+		{
+			int n = 0;
+			for (int y = 0; y < b.Height; y += 2)
+				for (int x = 0; x < b.Width; x += 2)
+					if (match(b.GetPixel(x, y))) n++;
+			return n;
+		}
+
+		static bool Differs(Bitmap a, Bitmap b)
+		{
+			if (a.Size != b.Size) return true;
+			for (int y = 0; y < a.Height; y += 3)
+				for (int x = 0; x < a.Width; x += 3)
+					if (a.GetPixel(x, y) != b.GetPixel(x, y)) return true;
+			return false;
+		}
+	}
+}
