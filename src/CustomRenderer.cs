@@ -904,6 +904,9 @@ namespace PelviRix
                 Graphics g = Graphics.FromImage(customImage);
                 g.DrawImageUnscaled(nodata, 0, 0);
                 validImage = false;
+                // Without a code the logo covers nothing; a stale share would keep timer_Tick
+                // raising and resetting the error correction.
+                logoCovers = 0f;
                 return customImage;
             }
 

@@ -73,7 +73,7 @@ namespace QRGenerator.Tests
 				Thread.Sleep(50);
 				if (Ui(() => !Get<bool>("updateRequired") && !Get<bool>("isUpdating"))) return;
 			}
-			throw new TimeoutException("render did not finish");
+			throw new TimeoutException("render did not finish: updateRequired " + Ui(() => Get<bool>("updateRequired")) + ", isUpdating " + Ui(() => Get<bool>("isUpdating")) + ", forms " + string.Join(",", Ui(() => Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + ":" + f.Text + ":" + f.Visible).ToArray())));
 		}
 
 		/// <summary>
@@ -89,20 +89,24 @@ namespace QRGenerator.Tests
 		/// <summary>Runs act and presses the first button with one of these texts that a window it opens shows.</summary>
 		public void PressWhenShown(Action act, params string[] texts)
 		{
+			// The button is pressed until act returns, each time a second after it shows: Mono's
+			// file dialog hangs when pressed while it still fills its list.
+			var t = Ui(() => new System.Windows.Forms.Timer { Interval = 300 });
+			int seen = 0;
 			Ui(() =>
 			{
-				var t = new System.Windows.Forms.Timer { Interval = 200 };
 				t.Tick += (s, e) =>
 				{
 					foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
 					{
 						Button b = All(f).OfType<Button>().FirstOrDefault(x => texts.Contains(x.Text) && x.Visible);
-						if (b != null) { t.Stop(); b.PerformClick(); return; }
+						if (b != null && ++seen > 3) { seen = 0; b.PerformClick(); return; }
 					}
 				};
 				t.Start();
 			});
-			act();
+			try { act(); }
+			finally { Ui(() => t.Stop()); }
 		}
 
 		static IEnumerable<Control> All(Control c)

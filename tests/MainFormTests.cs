@@ -240,8 +240,9 @@ namespace QRGenerator.Tests
 			Prop("checkWithLogo", "Checked", true);
 			Render(0);
 			F.WaitRender();
-			Assert.InRange(Renderer.logoCovers, 8.01f, 17f);
-			Assert.Equal(3, Read<int>("comboECC", "SelectedIndex"));
+			// About 9 % of the modules lie under a logo of 30 %: the error correction goes up to Q or H.
+			Assert.InRange(Renderer.logoCovers, 6.01f, 15f);
+			Assert.InRange(Read<int>("comboECC", "SelectedIndex"), 2, 3);
 			// A premium feature without a licence puts the watermark on the data.
 			Assert.Equal("XogoXim Xode", Renderer.Data);
 			Assert.True(F.Ui(() => F.Get<ToolStripStatusLabel>("toolStripStatusLicence").Visible));

@@ -29,22 +29,36 @@ namespace QRGenerator.Tests
 			F = f;
 			Directory.CreateDirectory(Temp);
 			foreach (string sub in new[] { "singleimages", "compoundimages", "effects", "border" })
+				if (!Directory.Exists(Path.Combine(UserDir, sub))) createdDirs.Add(Path.Combine(UserDir, sub));
+			// Left over by an aborted run, an upload would ask before overwriting.
+			RemoveUploads();
+			// Plain text data without other premium features, which would cover what is checked here.
+			F.Ui(() =>
 			{
-				string d = Path.Combine(UserDir, sub);
-				if (!Directory.Exists(d)) createdDirs.Add(d);
-				// Left over by an aborted run: would make the upload ask before overwriting.
-				else foreach (string file in Directory.GetFiles(d, "*seltest*")) File.Delete(file);
-			}
-			F.Ui(() => F.Get<Control>("editText").Text = "Auswahl");
+				foreach (string c in new[] { "checkWithLogo", "checkShowShadows", "checkBoxShowBGImg", "checkBoxShowFGImg" })
+					F.Get<PureComponents.EntrySet.Controls.CheckBox>(c).Checked = false;
+				F.Get<PureComponents.EntrySet.Controls.TabControl>("tabDatatype").SelectedIndex = 0;
+				F.Get<Control>("editText").Text = "Auswahl";
+			});
 			F.WaitRender();
 		}
 
 		public void Dispose()
 		{
+			// Only a failed test leaves a choice or uploads behind: the tests undo them through the windows.
+			F.Ui(() => { F.Form.setPatternImage(null); F.Form.setEffectImage(null); F.Form.setBorderImage(null); });
+			RemoveUploads();
 			foreach (string d in createdDirs)
 				if (Directory.Exists(d) && Directory.GetFileSystemEntries(d).Length == 0) Directory.Delete(d);
 			if (!userDirExisted && Directory.Exists(UserDir) && Directory.GetFileSystemEntries(UserDir).Length == 0) Directory.Delete(UserDir);
 			Directory.Delete(Temp, true);
+		}
+
+		static void RemoveUploads()
+		{
+			foreach (string sub in new[] { "singleimages", "compoundimages", "effects", "border" })
+				if (Directory.Exists(Path.Combine(UserDir, sub)))
+					foreach (string file in Directory.GetFiles(Path.Combine(UserDir, sub), "*seltest*")) File.Delete(file);
 		}
 
 		[Fact]
@@ -54,7 +68,9 @@ namespace QRGenerator.Tests
 			string own = Path.Combine(UserDir, "singleimages", "seltest.png");
 			string preview = Path.Combine(UserDir, "singleimages", "_seltest.png");
 
-			QRPattern p = Upload(s, "buttonUploadSingle", Picture("seltest.png", 16, 16, Color.Red));
+			// The image covers only the left half of a module (clear on the right); its red 128 is
+			// the neutral shade, drawn in the module colour.
+			QRPattern p = Upload(s, "buttonUploadSingle", Picture("seltest.png", 16, 16, Color.FromArgb(128, 0, 0), 8));
 			Assert.Equal(2, p.group);
 			Assert.Equal(own, p.imageFile);
 			// A "_" file becomes the preview of the upload of the same name, without an entry.
@@ -63,11 +79,12 @@ namespace QRGenerator.Tests
 			Assert.Equal(count, F.Ui(() => List(s).Items.Count));
 			Assert.Equal(preview, p.previewImageFile);
 
+			int plain = Count(F.Ui(() => new Bitmap(F.Full)), c => c.GetBrightness() < 0.3f);
 			Pick(s, p);
 			Assert.True(F.Ui(() => s.Controls["buttonDelete"].Enabled));
 			F.WaitRender();
 			Assert.Equal(BitRenderMode.singleImage, F.Form.render.bitRender.mode);
-			Assert.True(Count(F.Ui(() => new Bitmap(F.Full)), c => c.R > 150 && c.G < 80 && c.B < 80) > 100);
+			Assert.InRange(Count(F.Ui(() => new Bitmap(F.Full)), c => c.GetBrightness() < 0.3f), plain / 4, plain * 3 / 4);
 
 			F.Ui(() => ((Button)s.Controls["buttonDelete"]).PerformClick());
 			F.WaitRender();
@@ -90,20 +107,20 @@ namespace QRGenerator.Tests
 		public void Effect_UploadPickChangesRenderNoEffectRestores()
 		{
 			Bitmap before = F.Ui(() => new Bitmap(F.Full));
+			Assert.True(Count(before, c => c.GetBrightness() > 0.9f) > 0);
 			var s = Open<EffectSelector>("buttonSelectEffect_Click", "effectSelector");
-			QRPattern e = Upload(s, "buttonUpload", Picture("seltest-effect.png", 32, 32, Color.White));
+			// A black effect at the default intensity (50) darkens every pixel, white ones too.
+			QRPattern e = Upload(s, "buttonUpload", Picture("seltest-effect.png", 32, 32, Color.Black));
 			Assert.Equal(5, e.group);
 			Assert.StartsWith(Path.Combine(UserDir, "effects"), e.imageFile);
 
 			Pick(s, e);
 			F.WaitRender();
-			Assert.NotNull(F.Form.render.effectImage);
-			Assert.True(Differs(before, F.Ui(() => new Bitmap(F.Full))));
+			Assert.Equal(0, Count(F.Ui(() => new Bitmap(F.Full)), c => c.GetBrightness() > 0.9f));
 
 			F.Ui(() => ((Button)s.Controls["buttonNoPattern"]).PerformClick());
 			F.WaitRender();
 			Assert.False(F.Ui(() => s.Visible));
-			Assert.Null(F.Form.render.effectImage);
 			Assert.False(Differs(before, F.Ui(() => new Bitmap(F.Full))));
 
 			F.Ui(() => s.Show());
@@ -117,20 +134,15 @@ namespace QRGenerator.Tests
 		{
 			Bitmap before = F.Ui(() => new Bitmap(F.Full));
 			var s = Open<BorderSelector>("buttonSelectBorder_Click", "borderSelector");
-			// Blue keeps the code opaque, green mixes in the border colour: a green ring is the frame.
-			string frame = Path.Combine(Temp, "seltest-frame.png");
-			using (var b = new Bitmap(64, 64))
-			{
-				using (var g = Graphics.FromImage(b)) { g.Clear(Color.FromArgb(0, 255, 255)); g.FillRectangle(Brushes.Blue, 8, 8, 48, 48); }
-				b.Save(frame);
-			}
-			QRPattern p = Upload(s, "buttonUpload", frame);
+			// The frame's blue is the code's opacity: blue inside, a ring without blue cuts the edge away.
+			QRPattern p = Upload(s, "buttonUpload", Picture("seltest-frame.png", 64, 64, Color.Blue, 0, 8));
 			Assert.Equal(7, p.group);
 
 			Pick(s, p);
 			F.WaitRender();
 			Assert.True(F.Ui(() => F.Get<PureComponents.EntrySet.Controls.CheckBox>("checkShowBorder").Checked));
-			Assert.True(Differs(before, F.Ui(() => new Bitmap(F.Full))));
+			Assert.Equal(0, F.Ui(() => F.Full.GetPixel(2, 2).A));
+			Assert.True(F.Ui(() => F.Full.GetPixel(F.Full.Width / 2, F.Full.Height / 2).A) > 250);
 
 			F.Ui(() => ((Button)s.Controls["buttonNoPattern"]).PerformClick());
 			F.WaitRender();
@@ -162,14 +174,18 @@ namespace QRGenerator.Tests
 		{
 			return F.Ui(() =>
 			{
-				var timer = new Timer { Interval = 100 };
+				// The dialog is answered on the tick after it appeared: Mono's dialog still fills
+				// its file view just after it opens, and an Open click then can lock it up.
+				var timer = new Timer { Interval = 300 };
+				Form seen = null;
 				timer.Tick += delegate
 				{
 					foreach (Form d in Application.OpenForms.Cast<Form>().ToList())
 					{
-						if (!d.Modal || d.AcceptButton == null) continue;
-						timer.Stop();
-						AllControls(d).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+						ComboBox name = AllControls(d).OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
+						if (!d.Modal || d.AcceptButton == null || name == null) continue;
+						if (d != seen) { seen = d; continue; }
+						name.Text = file;
 						((Button)d.AcceptButton).PerformClick();
 					}
 				};
@@ -204,12 +220,17 @@ namespace QRGenerator.Tests
 			}
 		}
 
-		static string Picture(string name, int w, int h, Color c)
+		/// <summary>
+		/// A w x h picture of colour c: on its left `filled` columns when given, else all over but
+		/// a clear ring `ring` pixels wide.
+		/// </summary>
+		static string Picture(string name, int w, int h, Color c, int filled = 0, int ring = 0)
 		{
 			string file = Path.Combine(Temp, name);
 			using (var b = new Bitmap(w, h))
 			{
-				using (var g = Graphics.FromImage(b)) g.Clear(c);
+				using (var g = Graphics.FromImage(b))
+					g.FillRectangle(new SolidBrush(c), ring, ring, (filled > 0 ? filled : w) - 2 * ring, h - 2 * ring);
 				b.Save(file);
 			}
 			return file;

@@ -36,7 +36,9 @@ namespace LibraryExample
 			buttonFree.Bounds = new Rectangle(222, 222, 200, 23);
 			buttonFree.Click += delegate { OpenDialog(false); };
 
-			palette.Location = new Point(12, 258);
+			// A click opens its popup area.
+			palette.Bounds = new Rectangle(12, 258, 200, 21);
+			palette.Text = "Farbe";
 
 			Controls.Add(textBox);
 			Controls.Add(buttonPremium);
