@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Drawing;
+using System.IO;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -19,9 +20,15 @@ namespace QRGenerator.Tests
 	public class FormFixture : IDisposable
 	{
 		public PelviRix.QRGenerator Form;
+		readonly string desktop;
 
 		public FormFixture()
 		{
+			// Mono's file dialog refuses every answer while the folder it last showed, the Desktop,
+			// is missing, as it is for a user without a desktop.
+			desktop = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
+			if (Directory.Exists(desktop)) desktop = null;
+			else Directory.CreateDirectory(desktop);
 			PelviRix.QRGenerator.prgDirectory = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
 			var ready = new ManualResetEvent(false);
 			Exception failed = null;
@@ -77,36 +84,32 @@ namespace QRGenerator.Tests
 		}
 
 		/// <summary>
-		/// Runs act, which opens the file dialog held in the form's field dialogField, and picks
-		/// file in that dialog as a user does (its Save/Open button).
+		/// Runs act, which opens a file dialog, and answers that dialog with file as a user does:
+		/// types the name and presses Open or Save.
 		/// </summary>
-		public void AcceptFileDialog(string dialogField, string file, Action act)
+		public void AnswerFileDialog(string file, Action act)
 		{
-			Ui(() => ((FileDialog)Field(dialogField).GetValue(Form)).FileName = file);
-			PressWhenShown(act, "Save", "Open");
-		}
-
-		/// <summary>Runs act and presses the first button with one of these texts that a window it opens shows.</summary>
-		public void PressWhenShown(Action act, params string[] texts)
-		{
-			// The button is pressed until act returns, each time a second after it shows: Mono's
-			// file dialog hangs when pressed while it still fills its list.
+			// The dialog is answered when it has shown for a while: Mono's dialog fills its file
+			// view after it opens, and a press meanwhile can lock it up.
 			var t = Ui(() => new System.Windows.Forms.Timer { Interval = 300 });
 			int seen = 0;
 			Ui(() =>
 			{
 				t.Tick += (s, e) =>
 				{
-					foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+					foreach (Form d in Application.OpenForms.Cast<Form>().ToList())
 					{
-						Button b = All(f).OfType<Button>().FirstOrDefault(x => texts.Contains(x.Text) && x.Visible);
-						if (b != null && ++seen > 3) { seen = 0; b.PerformClick(); return; }
+						ComboBox name = All(d).OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
+						if (!d.Modal || d.AcceptButton == null || name == null || ++seen < 6) continue;
+						seen = 0;
+						name.Text = file;
+						((Button)d.AcceptButton).PerformClick();
 					}
 				};
 				t.Start();
 			});
 			try { act(); }
-			finally { Ui(() => t.Stop()); }
+			finally { Ui(() => t.Dispose()); }
 		}
 
 		static IEnumerable<Control> All(Control c)
@@ -122,13 +125,14 @@ namespace QRGenerator.Tests
 		public Bitmap Full { get { return Get<Bitmap>("full"); } }
 
 		/// <summary>Decodes the rendered code; null when it holds no readable code.</summary>
-		public string Decode()
+		public string Decode(Bitmap code = null)
 		{
 			// The code is drawn without a quiet zone: a white margin is added for the reader.
 			Bitmap b = Ui(() =>
 			{
-				var m = new Bitmap(Full.Width + 80, Full.Height + 80);
-				using (Graphics g = Graphics.FromImage(m)) { g.Clear(Color.White); g.DrawImage(Full, 40, 40, Full.Width, Full.Height); }
+				Bitmap c = code ?? Full;
+				var m = new Bitmap(c.Width + 80, c.Height + 80);
+				using (Graphics g = Graphics.FromImage(m)) { g.Clear(Color.White); g.DrawImage(c, 40, 40, c.Width, c.Height); }
 				return m;
 			});
 			var reader = new ZXing.BarcodeReader();
@@ -141,6 +145,7 @@ namespace QRGenerator.Tests
 		public void Dispose()
 		{
 			try { Ui(() => Form.Close()); } catch { }
+			if (desktop != null) Directory.Delete(desktop, true);
 		}
 	}
 

@@ -190,7 +190,7 @@ namespace QRGenerator.Tests
 			Type("editAppFallback", "https://example.org/");
 			Type("editAppGoogle", "https://play.example/it's");
 			string php = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".php");
-			F.AcceptFileDialog("saveFilePHP", php, () => F.Call("buttonAppCreatePHP_Click", null, EventArgs.Empty));
+			F.AnswerFileDialog(php, () => F.Call("buttonAppCreatePHP_Click", null, EventArgs.Empty));
 			string script = File.ReadAllText(php);
 			File.Delete(php);
 			Assert.Contains("$link = 'https://example.org/';", script);
@@ -269,12 +269,97 @@ namespace QRGenerator.Tests
 			Bitmap before = F.Ui(() => new Bitmap(F.Full));
 			string file = Path.Combine(Path.GetTempPath(), "bg-test.png");
 			using (var b = new Bitmap(40, 20)) { using (var g = Graphics.FromImage(b)) g.Clear(Color.Red); b.Save(file); }
-			F.AcceptFileDialog("openImage", file, () => F.Call("buttonSelectBGImg_Click", null, EventArgs.Empty));
+			F.AnswerFileDialog(file, () => F.Call("buttonSelectBGImg_Click", null, EventArgs.Empty));
 			File.Delete(file);
 			Assert.True(Read<bool>("checkBoxShowBGImg", "Checked"));
 			Render(0);
 			Assert.Equal("Xild", Renderer.Data);
 			Assert.True(Differs(before, F.Ui(() => new Bitmap(F.Full))));
+		}
+
+		/// <summary>Centre of module (i, j) in preview coordinates, as the mouse gives them.</summary>
+		MouseEventArgs Mouse(MouseButtons b, int i, int j)
+		{
+			int w = F.Ui(() => F.Get<PictureBox>("preview").Width);
+			int mw = Renderer.matrixWidth;
+			return new MouseEventArgs(b, 1, (2 * i + 1) * w / (2 * mw), (2 * j + 1) * w / (2 * mw), 0);
+		}
+
+		Color Module(int i, int j)
+		{
+			int mw = Renderer.matrixWidth;
+			return F.Ui(() => F.Full.GetPixel((2 * i + 1) * F.Full.Width / (2 * mw), (2 * j + 1) * F.Full.Width / (2 * mw)));
+		}
+
+		void Click(string tool, int i, int j)
+		{
+			F.Call(tool, null, EventArgs.Empty);
+			F.Call("panelPreview_MouseDown", F.Get<PictureBox>("preview"), Mouse(MouseButtons.Left, i, j));
+			F.WaitRender();
+		}
+
+		[Fact]
+		public void EditTools_DrawFillEraseToggleRemoveAndPosition()
+		{
+			Type("editText", "Werkzeuge");
+			Render(0);
+			Prop("colorPickerDraw", "Value", Color.FromArgb(255, 0, 0));
+			F.Ui(() => F.Get<RadioButton>("radioButtonColorizeForeground").Checked = true);
+			// The finder pattern: module (0,0) is dark, its outer ring is one dark region.
+			Click("toolStripButtonDraw_Click", 0, 0);
+			Assert.True(Module(0, 0).R > 200 && Module(0, 0).G < 60, Module(0, 0).ToString());
+			Assert.True(Module(6, 0).R < 60, Module(6, 0).ToString());
+			Click("toolStripButtonFill_Click", 6, 0);
+			Assert.True(Module(6, 0).R > 200 && Module(0, 6).R > 200 && Module(6, 6).R > 200);
+			Click("toolStripButtonErase_Click", 6, 0);
+			Assert.True(Module(6, 0).R < 60 && Module(0, 6).R > 200);
+			F.Call("toolStripButtonRemoveColors_Click", null, EventArgs.Empty);
+			F.WaitRender();
+			Assert.True(Module(0, 6).R < 60);
+			// Toggling flips a module: the dark corner becomes light.
+			Click("toolStripButtonBitToggle_Click", 0, 0);
+			Assert.True(Module(0, 0).R > 200 && Module(0, 0).B > 200);
+			Click("toolStripButtonBitToggle_Click", 0, 0);
+			F.Call("panelPreview_MouseMove", F.Get<PictureBox>("preview"), Mouse(MouseButtons.None, 2, 4));
+			Assert.Equal("Position: 3 / 5", F.Ui(() => F.Get<ToolStripStatusLabel>("toolStripStatusPosition").Text));
+			F.Call("toolStripButtonStandard_Click", null, EventArgs.Empty);
+		}
+
+		[Fact]
+		public void Export_SavesTheCodeAsPng()
+		{
+			Type("editText", "Export");
+			Render(0);
+			string png = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".png");
+			F.AnswerFileDialog(png, () => F.Call("qRCodeExportierenToolStripMenuItem_Click", null, EventArgs.Empty));
+			using (var saved = new Bitmap(png))
+				Assert.Equal("Export", F.Decode(new Bitmap(saved)));
+			File.Delete(png);
+		}
+
+		[Fact]
+		public void LanguageSwitch_TranslatesEveryOpenWindow()
+		{
+			Form border = F.Get<Form>("borderSelector");
+			ToolStripItem english = F.Ui(() => F.Get<ToolStripMenuItem>("spracheToolStripMenuItem").DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "English"));
+			ToolStripItem deutsch = F.Ui(() => F.Get<ToolStripMenuItem>("spracheToolStripMenuItem").DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "Deutsch"));
+			F.Ui(() => english.PerformClick());
+			Assert.Equal("File", F.Get<ToolStripMenuItem>("dateiToolStripMenuItem").Text);
+			Assert.Equal("Choose frame", F.Ui(() => border.Text));
+			Assert.Equal("Work", F.Ui(() => F.Get<Control>("comboVCAdrType").Text));
+			F.Ui(() => deutsch.PerformClick());
+			Assert.Equal("Datei", F.Get<ToolStripMenuItem>("dateiToolStripMenuItem").Text);
+		}
+
+		[Fact]
+		public void WindowPlace_IsStoredOnCloseAndRestored()
+		{
+			F.Ui(() => { F.Form.Location = new Point(37, 41); F.Form.Size = new Size(900, 700); });
+			F.Call("QRGenerator_FormClosing", null, new FormClosingEventArgs(CloseReason.UserClosing, false));
+			var other = new Form();
+			RegMemory.RestoreWindowPos("mainwin", other);
+			Assert.Equal(FormStartPosition.Manual, other.StartPosition);
+			Assert.Equal(new Rectangle(37, 41, 900, 700), other.Bounds);
 		}
 
 		static bool Differs(Bitmap a, Bitmap b)

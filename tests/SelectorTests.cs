@@ -172,28 +172,8 @@ namespace QRGenerator.Tests
 		/// </summary>
 		QRPattern Upload(Form s, string button, string file)
 		{
-			return F.Ui(() =>
-			{
-				// The dialog is answered on the tick after it appeared: Mono's dialog still fills
-				// its file view just after it opens, and an Open click then can lock it up.
-				var timer = new Timer { Interval = 300 };
-				Form seen = null;
-				timer.Tick += delegate
-				{
-					foreach (Form d in Application.OpenForms.Cast<Form>().ToList())
-					{
-						ComboBox name = AllControls(d).OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
-						if (!d.Modal || d.AcceptButton == null || name == null) continue;
-						if (d != seen) { seen = d; continue; }
-						name.Text = file;
-						((Button)d.AcceptButton).PerformClick();
-					}
-				};
-				timer.Start();
-				((Button)s.Controls[button]).PerformClick();
-				timer.Dispose();
-				return (QRPattern)List(s).Items.Last().Tag;
-			});
+			F.AnswerFileDialog(file, () => F.Ui(() => ((Button)s.Controls[button]).PerformClick()));
+			return F.Ui(() => (QRPattern)List(s).Items.Last().Tag);
 		}
 
 		/// <summary>Clicks the pattern's entry in the window's list.</summary>
@@ -209,15 +189,6 @@ namespace QRGenerator.Tests
 				typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { new MouseEventArgs(MouseButtons.Left, 1, at.X, at.Y, 0) });
 			});
 			Assert.Same(p.item, F.Ui(() => List(s).SelectedItem));
-		}
-
-		static IEnumerable<Control> AllControls(Control c)
-		{
-			foreach (Control k in c.Controls)
-			{
-				yield return k;
-				foreach (Control x in AllControls(k)) yield return x;
-			}
 		}
 
 		/// <summary>
