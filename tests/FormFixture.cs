@@ -121,6 +121,16 @@ namespace QRGenerator.Tests
 			}
 		}
 
+		/// <summary>Whether two renders differ (every third pixel compared).</summary>
+		public static bool Differs(Bitmap a, Bitmap b)
+		{
+			if (a.Size != b.Size) return true;
+			for (int y = 0; y < a.Height; y += 3)
+				for (int x = 0; x < a.Width; x += 3)
+					if (a.GetPixel(x, y) != b.GetPixel(x, y)) return true;
+			return false;
+		}
+
 		/// <summary>The rendered code, as export saves it.</summary>
 		public Bitmap Full { get { return Get<Bitmap>("full"); } }
 

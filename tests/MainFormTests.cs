@@ -237,7 +237,12 @@ namespace QRGenerator.Tests
 			Type("editText", "Logo im Code");
 			Prop("checkReleaseLogo", "Checked", false);
 			Prop("spinEditLogoSize", "Value", 30m);
-			Prop("checkWithLogo", "Checked", true);
+			string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".png");
+			using (var b = new Bitmap(32, 32)) { using (var g = Graphics.FromImage(b)) g.Clear(Color.Orange); b.Save(file); }
+			// Loading a logo switches it on.
+			F.AnswerFileDialog(file, () => F.Call("loadLogo", null, EventArgs.Empty));
+			File.Delete(file);
+			Assert.True(Read<bool>("checkWithLogo", "Checked"));
 			Render(0);
 			F.WaitRender();
 			// About 9 % of the modules lie under a logo of 30 %: the error correction goes up to Q or H.
@@ -258,7 +263,7 @@ namespace QRGenerator.Tests
 			Render(0);
 			Assert.Equal("XchaXten", Renderer.Data);
 			Assert.True(Renderer.dropShadow);
-			Assert.True(Differs(before, F.Ui(() => new Bitmap(F.Full))));
+			Assert.True(FormFixture.Differs(before, F.Ui(() => new Bitmap(F.Full))));
 		}
 
 		[Fact]
@@ -274,7 +279,7 @@ namespace QRGenerator.Tests
 			Assert.True(Read<bool>("checkBoxShowBGImg", "Checked"));
 			Render(0);
 			Assert.Equal("Xild", Renderer.Data);
-			Assert.True(Differs(before, F.Ui(() => new Bitmap(F.Full))));
+			Assert.True(FormFixture.Differs(before, F.Ui(() => new Bitmap(F.Full))));
 		}
 
 		/// <summary>Centre of module (i, j) in preview coordinates, as the mouse gives them.</summary>
@@ -360,15 +365,6 @@ namespace QRGenerator.Tests
 			RegMemory.RestoreWindowPos("mainwin", other);
 			Assert.Equal(FormStartPosition.Manual, other.StartPosition);
 			Assert.Equal(new Rectangle(37, 41, 900, 700), other.Bounds);
-		}
-
-		static bool Differs(Bitmap a, Bitmap b)
-		{
-			if (a.Size != b.Size) return true;
-			for (int y = 0; y < a.Height; y += 3)
-				for (int x = 0; x < a.Width; x += 3)
-					if (a.GetPixel(x, y) != b.GetPixel(x, y)) return true;
-			return false;
 		}
 	}
 }

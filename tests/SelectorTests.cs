@@ -121,7 +121,7 @@ namespace QRGenerator.Tests
 			F.Ui(() => ((Button)s.Controls["buttonNoPattern"]).PerformClick());
 			F.WaitRender();
 			Assert.False(F.Ui(() => s.Visible));
-			Assert.False(Differs(before, F.Ui(() => new Bitmap(F.Full))));
+			Assert.False(FormFixture.Differs(before, F.Ui(() => new Bitmap(F.Full))));
 
 			F.Ui(() => s.Show());
 			F.Ui(() => ((Button)s.Controls["buttonDelete"]).PerformClick());
@@ -147,7 +147,7 @@ namespace QRGenerator.Tests
 			F.Ui(() => ((Button)s.Controls["buttonNoPattern"]).PerformClick());
 			F.WaitRender();
 			Assert.False(F.Ui(() => F.Get<PureComponents.EntrySet.Controls.CheckBox>("checkShowBorder").Checked));
-			Assert.False(Differs(before, F.Ui(() => new Bitmap(F.Full))));
+			Assert.False(FormFixture.Differs(before, F.Ui(() => new Bitmap(F.Full))));
 
 			F.Ui(() => s.Show());
 			F.Ui(() => ((Button)s.Controls["buttonDelete"]).PerformClick());
@@ -214,15 +214,6 @@ namespace QRGenerator.Tests
 				for (int x = 0; x < b.Width; x += 2)
 					if (match(b.GetPixel(x, y))) n++;
 			return n;
-		}
-
-		static bool Differs(Bitmap a, Bitmap b)
-		{
-			if (a.Size != b.Size) return true;
-			for (int y = 0; y < a.Height; y += 3)
-				for (int x = 0; x < a.Width; x += 3)
-					if (a.GetPixel(x, y) != b.GetPixel(x, y)) return true;
-			return false;
 		}
 	}
 }
