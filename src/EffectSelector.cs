@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -56,74 +55,9 @@ namespace PelviRix
 
         private void buttonUpload_Click(object sender, EventArgs e)
         {
-            if (openFileDialog.ShowDialog() == DialogResult.OK)
-            {
-                string docPath = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
-                // Uploads are tagged with this group. pictureList_SelectedIndexChanged enables
-                // deleting only for this same value, so the two must stay equal.
-                const int group = 5;
-                string path = docPath + Path.DirectorySeparatorChar + "QRCustomizerPro";
-
-                if (!Directory.Exists(path))
-                    Directory.CreateDirectory(path);
-
-                Image image = Image.FromFile(openFileDialog.FileName);
-                if (image == null)
-                {
-                    MessageBox.Show(Trans.T("L_WRONG_FORMAT"), Trans.T("L_FORMAT_ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return;
-                }
-
-                string effectPath = path + Path.DirectorySeparatorChar + "effects";
-                if (!Directory.Exists(effectPath))
-                    Directory.CreateDirectory(effectPath);
-
-                string fileName = Path.GetFileName(openFileDialog.FileName);
-                string effectFile = effectPath + Path.DirectorySeparatorChar + fileName;
-
-                // Underscore files skip the overwrite prompt and never get a list entry of their
-                // own.
-                bool override_ = fileName.StartsWith("_");
-                if (!override_ && File.Exists(effectFile))
-                    if (MessageBox.Show(Trans.T1("L_OVERWRITE_FILE",fileName), Trans.T("T_OVERWRITE"), MessageBoxButtons.YesNo) == DialogResult.No)
-                        return;
-                    else
-                    {
-                        // The old entry is removed before the copy below, which is called without
-                        // overwrite and so needs the target gone. If deleteFile returns null, the
-                        // upload stops and nothing is copied.
-                        PureComponents.EntrySet.Lists.PictureListItem item = QRGenerator.g.pattern.deleteFile(effectFile, group);
-                        if (item == null)
-                            return;
-
-                        pictureList.Items.Remove(item);
-                    }
-
-                if (override_)
-                {
-                    // A name starting with "_" supplies a new preview for an upload already stored
-                    // under the name without it. For example, "_wave.png" needs "wave.png" to be
-                    // present in the effects folder.
-                    string patternFile = effectPath + Path.DirectorySeparatorChar + fileName.Substring(1);
-                    if (!File.Exists(patternFile))
-                    {
-                        MessageBox.Show(Trans.T("L_NO_MATCHING_PATTERN"), Trans.T("L_ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        return;
-                    }
-
-                    QRPattern pattern = QRGenerator.g.pattern.findPattern(patternFile);
-                    pattern.removePreview();
-
-                    File.Copy(openFileDialog.FileName, effectFile);
-                    
-                    pattern.setPreview(effectFile);
-                    return;
-                }
-
-                File.Copy(openFileDialog.FileName, effectFile);
-
-                pictureList.Items.Add(QRGenerator.g.pattern.addFile(effectFile,group));
-            }
+            // Uploads are tagged with group 5. pictureList_SelectedIndexChanged enables deleting
+            // only for this same value, so the two must stay equal.
+            ImageSelector.upload(openFileDialog, pictureList, "effects", 5);
         }
 
         private void pictureList_SelectedIndexChanged(object sender, EventArgs e)

@@ -59,19 +59,20 @@ namespace PelviRix
 
         private void buttonUploadSingle_Click(object sender, EventArgs e)
         {
-            upload("singleimages", 2);
+            upload(openFileDialog, pictureList, "singleimages", 2);
         }
 
         private void buttonUploadMulti_Click(object sender, EventArgs e)
         {
-            upload("compoundimages", 3);
+            upload(openFileDialog, pictureList, "compoundimages", 3);
         }
 
         /// <summary>
-        /// Copies a chosen file into the user's folder that QRPatternStore scans for the group
-        /// (2: single images, 3: multi-image sheets) and lists it.
+        /// Copies a file chosen in openFileDialog into the user's folder that QRPatternStore scans
+        /// for the group (2: single images, 3: multi-image sheets, 5: effects) and lists it in
+        /// pictureList. EffectSelector uploads through it too.
         /// </summary>
-        private void upload(string folder, int group)
+        internal static void upload(OpenFileDialog openFileDialog, PureComponents.EntrySet.Lists.PictureList pictureList, string folder, int group)
         {
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
