@@ -69,7 +69,9 @@ namespace PelviRix
                 if (!Directory.Exists(path))
                     Directory.CreateDirectory(path);
 
-                Image image = Image.FromFile(openFileDialog.FileName);
+                Image image;
+                try { image = Image.FromFile(openFileDialog.FileName); }
+                catch (OutOfMemoryException) { image = null; } // what a file that is no image throws
                 if (image == null)
                 {
                     MessageBox.Show(Trans.T("L_WRONG_FORMAT"), Trans.T("L_FORMAT_ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -21,9 +21,10 @@ namespace PelviRix
 		public CustomRenderer render = new CustomRenderer();
 
 		/// <summary>
-		/// Throws Win32Exception when the file cannot be loaded as a cursor, for example when the
-		/// path is missing. Callers in the constructor do not catch it, so a missing cursor file
-		/// stops form construction.
+		/// Throws when the file cannot be loaded as a cursor, for example when the path is missing:
+		/// Win32Exception where user32 loads it, the exception of new Cursor(path) under Mono
+		/// (FileNotFoundException for a missing file). Callers in the constructor do not catch it,
+		/// so a missing cursor file stops form construction.
 		/// </summary>
 		public static Cursor LoadCustomCursor(string path)
 		{
@@ -270,7 +271,11 @@ namespace PelviRix
 		public void openLink(string link) {
 			try
 			{
-				System.Diagnostics.Process.Start(link);
+				// Under Mono on Unix, Process.Start reaches no desktop with a link or file: xdg-open does.
+				if (Type.GetType("Mono.Runtime") != null && Environment.OSVersion.Platform == PlatformID.Unix)
+					System.Diagnostics.Process.Start(new ProcessStartInfo("xdg-open", "\"" + link + "\"") { UseShellExecute = false });
+				else
+					System.Diagnostics.Process.Start(link);
 			}
 			catch (System.ComponentModel.Win32Exception noBrowser)
 			{

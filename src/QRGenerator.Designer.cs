@@ -496,7 +496,8 @@ namespace PelviRix
             this.labelSMSCharsLeft.BackColor = System.Drawing.Color.Transparent;
             this.labelSMSCharsLeft.ForeColor = System.Drawing.Color.Black;
             this.labelSMSCharsLeft.FormManagerStyle = this.dark_label;
-            this.labelSMSCharsLeft.Location = new System.Drawing.Point(12, 142);
+            this.labelSMSCharsLeft.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.labelSMSCharsLeft.Location = new System.Drawing.Point(12, 212);
             this.labelSMSCharsLeft.Name = "labelSMSCharsLeft";
             this.labelSMSCharsLeft.Size = new System.Drawing.Size(233, 23);
             labelStyle2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

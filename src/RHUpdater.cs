@@ -37,7 +37,7 @@ namespace PelviRix
         /// that the program is up to date or that the service gave no usable answer only when not
         /// silent. Returns null when there is nothing to tell.
         /// </summary>
-        public static string updateMessage(bool silent)
+        private static string updateMessage(bool silent)
         {
             Version own = typeof(RHUpdater).Assembly.GetName().Version;
             Version newest;

@@ -6,6 +6,7 @@ using System.IO;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using Microsoft.Win32;
 using PelviRix;
 using Xunit;
 
@@ -21,6 +22,7 @@ namespace QRGenerator.Tests
 	{
 		public PelviRix.QRGenerator Form;
 		readonly string desktop;
+		readonly StoredValues stored = new StoredValues();
 
 		public FormFixture()
 		{
@@ -152,10 +154,102 @@ namespace QRGenerator.Tests
 			return r == null ? null : r.Text;
 		}
 
+		/// <summary>
+		/// Runs act and closes every message box shown meanwhile, waiting after act for at least
+		/// `expected` of them. Returns each as "caption: text".
+		/// </summary>
+		public List<string> MessageBoxes(Action act, int expected = 0)
+		{
+			var seen = new List<string>();
+			var t = Ui(() => new System.Windows.Forms.Timer { Interval = 100 });
+			Ui(() =>
+			{
+				t.Tick += (s, e) =>
+				{
+					foreach (Form d in Application.OpenForms.Cast<Form>().ToList())
+						if (d.GetType().Name == "MessageBoxForm")
+						{
+							lock (seen) seen.Add(d.Text + ": " + d.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(d));
+							d.Close();
+						}
+				};
+				t.Start();
+			});
+			try
+			{
+				act();
+				DateTime end = DateTime.Now.AddSeconds(30);
+				while (DateTime.Now < end && Ui(() => seen.Count) < expected) Thread.Sleep(50);
+			}
+			finally { Ui(() => t.Dispose()); }
+			lock (seen) return seen.ToList();
+		}
+
+		/// <summary>
+		/// Runs act with an xdg-open of the test's own first on PATH, and returns what act handed
+		/// to it.
+		/// </summary>
+		public static string Opened(Action act)
+		{
+			string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+			string log = Path.Combine(dir, "opened");
+			Directory.CreateDirectory(dir);
+			File.WriteAllText(Path.Combine(dir, "xdg-open"), "#!/bin/sh\nprintf '%s' \"$1\" > \"" + log + ".part\" && mv \"" + log + ".part\" \"" + log + "\"\n");
+			System.Diagnostics.Process.Start("chmod", "+x \"" + Path.Combine(dir, "xdg-open") + "\"").WaitForExit();
+			string path = Environment.GetEnvironmentVariable("PATH");
+			Environment.SetEnvironmentVariable("PATH", dir + Path.PathSeparator + path);
+			try
+			{
+				act();
+				DateTime end = DateTime.Now.AddSeconds(30);
+				while (DateTime.Now < end && !File.Exists(log)) Thread.Sleep(50);
+				return File.Exists(log) ? File.ReadAllText(log) : null;
+			}
+			finally
+			{
+				Environment.SetEnvironmentVariable("PATH", path);
+				Directory.Delete(dir, true);
+			}
+		}
+
 		public void Dispose()
 		{
 			try { Ui(() => Form.Close()); } catch { }
 			if (desktop != null) Directory.Delete(desktop, true);
+			stored.Dispose();
+		}
+	}
+
+	/// <summary>
+	/// Keeps what the user has stored under Software\PelviRix (window places, dialog values):
+	/// Dispose puts back what was there when it was made.
+	/// </summary>
+	public class StoredValues : IDisposable
+	{
+		const string Root = @"Software\PelviRix";
+		readonly List<Tuple<string, string, object, RegistryValueKind>> values = new List<Tuple<string, string, object, RegistryValueKind>>();
+		readonly List<string> keys = new List<string>();
+
+		public StoredValues() { Save(Root); }
+
+		void Save(string path)
+		{
+			using (RegistryKey key = Registry.CurrentUser.OpenSubKey(path))
+			{
+				if (key == null) return;
+				keys.Add(path);
+				foreach (string name in key.GetValueNames())
+					values.Add(Tuple.Create(path, name, key.GetValue(name), key.GetValueKind(name)));
+				foreach (string sub in key.GetSubKeyNames()) Save(path + "\\" + sub);
+			}
+		}
+
+		public void Dispose()
+		{
+			Registry.CurrentUser.DeleteSubKeyTree(Root, false);
+			foreach (string path in keys) Registry.CurrentUser.CreateSubKey(path).Dispose();
+			foreach (var v in values)
+				using (RegistryKey key = Registry.CurrentUser.CreateSubKey(v.Item1)) key.SetValue(v.Item2, v.Item3, v.Item4);
 		}
 	}
 

@@ -104,6 +104,10 @@ namespace QRGenerator.Tests
 			Type("editSMSMessage", "Bin gleich da");
 			Assert.Equal("SMSTO:+49301234567:Bin gleich da", Render(2));
 			Assert.StartsWith("13 ", F.Ui(() => F.Get<Control>("labelSMSCharsLeft").Text));
+			// The count stands inside its tab, where the message box does not cover it.
+			Rectangle count = F.Ui(() => F.Get<Control>("labelSMSCharsLeft").Bounds);
+			Assert.False(count.IntersectsWith(F.Ui(() => F.Get<Control>("editSMSMessage").Bounds)));
+			Assert.True(F.Ui(() => F.Get<Control>("tabSMS").ClientRectangle).Contains(count));
 		}
 
 		[Fact]
@@ -155,10 +159,14 @@ namespace QRGenerator.Tests
 			Prop("comboMapTyp", "SelectedIndex", 1);
 			Prop("comboMapZoomlevel", "SelectedIndex", 14);
 			Assert.Equal("https://maps.google.com/?daddr=Unter+den+Linden+1%2c+Berlin&t=k&z=15&om=1", Render(6));
+			// A new choice in the combo alone renders the code anew.
+			Prop("comboMapZoomlevel", "SelectedIndex", 15);
+			F.WaitRender();
+			Assert.EndsWith("&z=16&om=1", F.Decode());
 			Prop("radioMapCoordinates", "Checked", true);
 			Type("editLatitude", "52,5");
 			Type("editLongitude", "13,4");
-			Assert.Equal("https://maps.google.com/?daddr=52.5,13.4&t=k&z=15&om=1", Render(6));
+			Assert.Equal("https://maps.google.com/?daddr=52.5,13.4&t=k&z=16&om=1", Render(6));
 		}
 
 		[Fact]
@@ -201,8 +209,12 @@ namespace QRGenerator.Tests
 		public void Geometry_SizeBorderAndEccRule()
 		{
 			Type("editText", "Geometrie");
-			Prop("spinEditSize", "Value", 300m);
+			// A size typed into the box moves its slider; a box emptied while typing keeps the last size.
+			Type("spinEditSize", "300");
+			Assert.Equal(300, Read<int>("mediaSliderSize", "Value"));
+			Type("spinEditSize", "");
 			Render(0);
+			Assert.Equal(300, Read<int>("mediaSliderSize", "Value"));
 			int plain = F.Ui(() => F.Full.Width);
 			Assert.InRange(plain, 250, 320);
 			Prop("spinEditBorder", "Value", 40m);
@@ -354,6 +366,46 @@ namespace QRGenerator.Tests
 			Assert.Equal("Work", F.Ui(() => F.Get<Control>("comboVCAdrType").Text));
 			F.Ui(() => deutsch.PerformClick());
 			Assert.Equal("Datei", F.Get<ToolStripMenuItem>("dateiToolStripMenuItem").Text);
+		}
+
+		[Fact]
+		public void HelpMenu_AboutManualAndShop()
+		{
+			Func<string, string> opened = item => FormFixture.Opened(() => F.Ui(() => F.Get<ToolStripItem>(item).PerformClick()));
+			// The manual of the active language goes to the desktop's opener.
+			string manual = opened("anleitungToolStripMenuItem");
+			Assert.EndsWith(" Anleitung.pdf", manual);
+			Assert.True(File.Exists(manual));
+			ToolStripItem english = F.Ui(() => F.Get<ToolStripMenuItem>("spracheToolStripMenuItem").DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "English"));
+			F.Ui(() => english.PerformClick());
+			manual = opened("anleitungToolStripMenuItem");
+			F.Ui(() => F.Get<ToolStripMenuItem>("spracheToolStripMenuItem").DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "Deutsch").PerformClick());
+			Assert.EndsWith(" Manual.pdf", manual);
+			Assert.True(File.Exists(manual));
+			// The upgrade menu and the licence status label open the shop.
+			Assert.Equal(Trans.T("HTTP_BUY_LINK"), opened("upgradeAufProfessionalVersionToolStripMenuItem"));
+			Assert.Equal(Trans.T("HTTP_BUY_LINK"), opened("toolStripStatusLicence"));
+			// About names the program and its version.
+			string version = typeof(PelviRix.QRGenerator).Assembly.GetName().Version.ToString();
+			Assert.Equal(new[] { Trans.T("T_ABOUT") + ": QRGenerator\n" + Trans.T1("L_ABOUT_VERSION", version) },
+				F.MessageBoxes(() => F.Ui(() => F.Get<ToolStripItem>("aboutToolStripMenuItem").PerformClick())));
+		}
+
+		[Fact]
+		public void Spinner_ShowsInThePreviewWhileARenderRuns()
+		{
+			QRSpinner spinner = F.Get<QRSpinner>("qrSpinner");
+			System.Windows.Forms.Timer timer = F.Get<System.Windows.Forms.Timer>("timer");
+			// The form's timer starts a render and collects it: stopped after the start, the render
+			// stays running for the form until the timer runs again.
+			F.Ui(() => { timer.Stop(); F.Get<Control>("editText").Text = "Warten"; });
+			F.Call("timer_Tick", null, EventArgs.Empty);
+			for (DateTime end = DateTime.Now.AddSeconds(30); !F.Ui(() => spinner.Visible) && DateTime.Now < end; ) System.Threading.Thread.Sleep(50);
+			Assert.True(F.Ui(() => spinner.Visible));
+			Assert.Same(F.Get<Control>("panelPreview"), F.Ui(() => spinner.Parent));
+			F.Ui(() => timer.Start());
+			F.WaitRender();
+			Assert.False(F.Ui(() => spinner.Visible));
 		}
 
 		[Fact]

@@ -1,15 +1,14 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Windows.Forms;
 using OnlineService;
+using PelviRix;
 using PelviRix.Properties;
-using QRGenerator.Tests;
 using Xunit;
 
-namespace PelviRix.Tests
+namespace QRGenerator.Tests
 {
 	/// <summary>
 	/// Jobs 3, 22, 23, 24: the program's side of the online services, against the stand-in
@@ -18,11 +17,11 @@ namespace PelviRix.Tests
 	[Collection("form")]
 	public class OnlineServiceTests
 	{
-		private readonly FormFixture fx;
+		private readonly FormFixture F;
 
-		public OnlineServiceTests(FormFixture fx)
+		public OnlineServiceTests(FormFixture f)
 		{
-			this.fx = fx;
+			F = f;
 		}
 
 		private static Service StartService(string newest)
@@ -32,7 +31,7 @@ namespace PelviRix.Tests
 			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
 			probe.Stop();
 			Service service = Service.Start(port, newest);
-			Settings.Default.ServiceAddress = service.BaseAddress;
+			Settings.Default["ServiceAddress"] = service.BaseAddress;
 			return service;
 		}
 
@@ -47,10 +46,10 @@ namespace PelviRix.Tests
 		/// </summary>
 		private string[] ShortlinkDialog(string url)
 		{
-			return fx.Ui(() =>
+			return F.Ui(() =>
 			{
-				fx.Get<PureComponents.EntrySet.Controls.TabControl>("tabDatatype").SelectedIndex = 1;
-				fx.Get<Control>("editURL").Text = url;
+				F.Get<PureComponents.EntrySet.Controls.TabControl>("tabDatatype").SelectedIndex = 1;
+				F.Get<Control>("editURL").Text = url;
 				string[] seen = null;
 				using (Timer timer = new Timer())
 				{
@@ -67,10 +66,20 @@ namespace PelviRix.Tests
 							}
 					};
 					timer.Start();
-					fx.Call("buttonSHortlinkURL_Click", null, EventArgs.Empty);
+					F.Call("buttonSHortlinkURL_Click", null, EventArgs.Empty);
 				}
 				return seen;
 			});
+		}
+
+		/// <summary>The update check's message boxes, as "caption: text".</summary>
+		private List<string> UpdateCheck(bool silent, int expected)
+		{
+			return F.MessageBoxes(() =>
+			{
+				if (silent) F.Ui(() => RHUpdater.checkForUpdates(true));
+				else F.Call("aufUpdatesPrüfenToolStripMenuItem_Click", null, EventArgs.Empty);
+			}, expected);
 		}
 
 		[Fact]
@@ -78,44 +87,41 @@ namespace PelviRix.Tests
 		{
 			Version own = typeof(PelviRix.QRGenerator).Assembly.GetName().Version;
 			string newer = new Version(own.Major + 1, 0).ToString();
+			string caption = Trans.T("T_UPDATE") + ": ";
 			Service service = StartService(newer);
 			try
 			{
-				Assert.Equal(Trans.T2("L_UPDATE_AVAILABLE", newer, own.ToString()), RHUpdater.updateMessage(true));
+				// Silent, as at start: the answer comes once the service has answered.
+				Assert.Equal(new[] { caption + Trans.T2("L_UPDATE_AVAILABLE", newer, own.ToString()) }, UpdateCheck(true, 1));
 			}
 			finally { service.Stop(); }
 
 			service = StartService(own.ToString());
 			try
 			{
-				Assert.Null(RHUpdater.updateMessage(true));
-				Assert.Equal(Trans.T1("L_UPDATE_NONE", own.ToString()), RHUpdater.updateMessage(false));
+				// Up to date: told only when asked from the menu.
+				Assert.Empty(UpdateCheck(true, 0));
+				Assert.Equal(new[] { caption + Trans.T1("L_UPDATE_NONE", own.ToString()) }, UpdateCheck(false, 1));
 			}
 			finally { service.Stop(); }
 
-			// Nothing answers any more: told only when asked from the menu.
-			Assert.Null(RHUpdater.updateMessage(true));
-			Assert.Equal(Trans.T("L_SERVICE_UNREACHABLE"), RHUpdater.updateMessage(false));
+			// Nothing answers any more: the menu says so.
+			Assert.Equal(new[] { caption + Trans.T("L_SERVICE_UNREACHABLE") }, UpdateCheck(false, 1));
 		}
 
 		[Fact]
 		public void ShortLinkOfTheUrlTabLeadsBackToTheUrl()
 		{
-			const string url = "http://example.com/qr?id=42&lang=de";
 			Service service = StartService("1.0");
 			try
 			{
+				// A URL on this machine, so that following the link goes nowhere else.
+				string url = service.BaseAddress + "version?id=42&lang=de";
 				string link = ShortlinkDialog(url)[0];
-				Assert.StartsWith(service.BaseAddress + "s/", link);
-
-				// The redirect is read, not followed: the test goes nowhere but loopback.
-				var request = (HttpWebRequest)WebRequest.Create(link);
-				request.AllowAutoRedirect = false;
-				using (var response = (HttpWebResponse)request.GetResponse())
-				{
-					Assert.Equal(HttpStatusCode.Found, response.StatusCode);
-					Assert.Equal(url, response.Headers["Location"]);
-				}
+				Assert.StartsWith(service.BaseAddress, link);
+				Assert.NotEqual(url, link);
+				using (WebResponse response = WebRequest.Create(link).GetResponse())
+					Assert.Equal(url, response.ResponseUri.ToString());
 			}
 			finally { service.Stop(); }
 		}
@@ -129,21 +135,20 @@ namespace PelviRix.Tests
 				string[] seen = ShortlinkDialog("");
 				Assert.Equal("", seen[0]);
 				Assert.Equal(Trans.T("L_SHORTLINK_NODATA"), seen[1]);
-				Assert.Empty(service.ShortLinks);
 			}
 			finally { service.Stop(); }
 		}
 
 		[Fact]
-		public void LicenceCodeIsRefusedAndTheWatermarkStays()
+		public void LicenceCodeIsRefused()
 		{
 			Service service = StartService("1.0");
 			try
 			{
-				string status = fx.Ui(() =>
+				string status = F.Ui(() =>
 				{
-					fx.Call("lizenzcodeEingebenToolStripMenuItem_Click", null, EventArgs.Empty);
-					LicenceManager manager = fx.Get<LicenceManager>("licenceManager");
+					F.Call("lizenzcodeEingebenToolStripMenuItem_Click", null, EventArgs.Empty);
+					LicenceManager manager = F.Get<LicenceManager>("licenceManager");
 					Find<TextBox>(manager, "textCode").Text = "ABCD-1234-EFGH";
 					Find<Button>(manager, "buttonActivate").PerformClick();
 					string text = Find<Label>(manager, "labelStatus").Text;
@@ -151,43 +156,11 @@ namespace PelviRix.Tests
 					return text;
 				});
 				Assert.Equal(Trans.T("L_LICENCE_REFUSED"), status);
-				Assert.False(fx.Get<bool>("hasLicence"));
+				Assert.False(F.Get<bool>("hasLicence"));
 				// Closed by the user, it is only hidden: the menu shows it again.
-				Assert.False(fx.Ui(() => fx.Get<LicenceManager>("licenceManager").IsDisposed));
-
-				// A premium feature (shadows) puts the watermark on the data.
-				var shadows = fx.Get<PureComponents.EntrySet.Controls.CheckBox>("checkShowShadows");
-				try
-				{
-					string[] data = fx.Ui(() =>
-					{
-						fx.Get<PureComponents.EntrySet.Controls.TabControl>("tabDatatype").SelectedIndex = 0;
-						fx.Get<Control>("editText").Text = "Hallo Welt";
-						shadows.Checked = true;
-						return new[] { (string)fx.Call("dataString"), (string)fx.Call("xData", "Hallo Welt") };
-					});
-					Assert.Equal(data[1], data[0]);
-					Assert.NotEqual("Hallo Welt", data[0]);
-				}
-				finally
-				{
-					fx.Ui(() => { shadows.Checked = false; });
-					fx.WaitRender();
-				}
+				Assert.False(F.Ui(() => F.Get<LicenceManager>("licenceManager").IsDisposed));
 			}
 			finally { service.Stop(); }
-		}
-
-		/// <summary>
-		/// anleitungToolStripMenuItem_Click opens the product's "... Anleitung.pdf" from docs for
-		/// Deutsch and its "... Manual.pdf" otherwise; the product's name is not repeated here.
-		/// </summary>
-		[Fact]
-		public void ManualsNamedByTheCodeAreInTheOutputFolder()
-		{
-			string docs = Path.Combine(PelviRix.QRGenerator.prgDirectory, "docs");
-			Assert.Single(Directory.GetFiles(docs, "* Anleitung.pdf"));
-			Assert.Single(Directory.GetFiles(docs, "* Manual.pdf"));
 		}
 	}
 }

@@ -78,6 +78,12 @@ namespace QRGenerator.Tests
 			Upload(s, "buttonUploadSingle", Picture("_seltest.png", 16, 16, Color.Green));
 			Assert.Equal(count, F.Ui(() => List(s).Items.Count));
 			Assert.Equal(preview, p.previewImageFile);
+			// A file that is no image is refused with a message and adds no entry.
+			string text = Path.Combine(Temp, "seltest.txt");
+			File.WriteAllText(text, "kein Bild");
+			Assert.Equal(new[] { Trans.T("L_FORMAT_ERROR") + ": " + Trans.T("L_WRONG_FORMAT") },
+				F.MessageBoxes(() => F.AnswerFileDialog(text, () => F.Ui(() => ((Button)s.Controls["buttonUploadSingle"]).PerformClick()))));
+			Assert.Equal(count, F.Ui(() => List(s).Items.Count));
 
 			int plain = Count(F.Ui(() => new Bitmap(F.Full)), c => c.GetBrightness() < 0.3f);
 			Pick(s, p);
@@ -181,14 +187,41 @@ namespace QRGenerator.Tests
 		{
 			F.Ui(() =>
 			{
+				// The entry is where the list's drawing changes with its picture; scrolled down to
+				// as a user does.
 				PictureList list = List(s);
-				var cells = (List<KeyValuePair<PictureListItem, Rectangle>>)typeof(PictureList).GetField("cells", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list);
-				Rectangle r = cells.First(c => c.Key == p.item).Value;
-				list.AutoScrollPosition = new Point(0, r.Top);
-				Point at = new Point(r.X + r.Width / 2 + list.AutoScrollPosition.X, r.Y + r.Height / 2 + list.AutoScrollPosition.Y);
-				typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { new MouseEventArgs(MouseButtons.Left, 1, at.X, at.Y, 0) });
+				Image own = p.item.Image;
+				var mark = new Bitmap(8, 8);
+				using (Graphics g = Graphics.FromImage(mark)) g.Clear(Color.Magenta);
+				for (int y = 0; y <= list.AutoScrollMinSize.Height; y += list.ClientSize.Height / 2)
+				{
+					list.AutoScrollPosition = new Point(0, y);
+					Bitmap shown = Shot(list);
+					p.item.Image = mark;
+					Bitmap marked = Shot(list);
+					p.item.Image = own;
+					Rectangle changed = Rectangle.Empty;
+					for (int j = 0; j < shown.Height; j++)
+						for (int i = 0; i < shown.Width; i++)
+							if (shown.GetPixel(i, j) != marked.GetPixel(i, j))
+								changed = changed.IsEmpty ? new Rectangle(i, j, 1, 1) : Rectangle.Union(changed, new Rectangle(i, j, 1, 1));
+					if (changed.IsEmpty) continue;
+					typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { new MouseEventArgs(MouseButtons.Left, 1, changed.X + changed.Width / 2, changed.Y + changed.Height / 2, 0) });
+					return;
+				}
 			});
 			Assert.Same(p.item, F.Ui(() => List(s).SelectedItem));
+		}
+
+		/// <summary>What the screen shows of the control.</summary>
+		static Bitmap Shot(Control c)
+		{
+			c.Refresh();
+			Rectangle seen = Rectangle.Intersect(c.RectangleToScreen(c.ClientRectangle), Screen.PrimaryScreen.Bounds);
+			var b = new Bitmap(c.Width, c.Height);
+			using (Graphics g = Graphics.FromImage(b))
+				g.CopyFromScreen(seen.Location, c.PointToClient(seen.Location), seen.Size);
+			return b;
 		}
 
 		/// <summary>

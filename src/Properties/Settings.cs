@@ -22,7 +22,6 @@ namespace PelviRix.Properties
         public string ServiceAddress
         {
             get { return (string)this["ServiceAddress"]; }
-            set { this["ServiceAddress"] = value; }
         }
     }
 }

@@ -26,7 +26,7 @@ namespace OnlineService
         public readonly string BaseAddress;
 
         /// <summary>Every short link made so far: code → URL.</summary>
-        public readonly Dictionary<string, string> ShortLinks = new Dictionary<string, string>();
+        private readonly Dictionary<string, string> ShortLinks = new Dictionary<string, string>();
 
         private Service(int port, string newest)
         {

@@ -124,7 +124,7 @@ namespace PureComponents.EntrySet.Controls
 		}
 	}
 
-	/// <summary>A title bar: fill, border lines, image and text as its HeaderStyle says.</summary>
+	/// <summary>A title bar: fill and text as its HeaderStyle says.</summary>
 	public class Header : WF.Control, ISupportInitialize
 	{
 		private HeaderStyle style = new HeaderStyle();
@@ -155,30 +155,9 @@ namespace PureComponents.EntrySet.Controls
 			Rectangle r = ClientRectangle;
 			Color back = Draw.Pick(style.BackColor, SystemColors.ControlDark);
 			Draw.Fill(e.Graphics, r, back, style.FadeColor, style.FillStyle);
-			Line(e.Graphics, style.BorderTop, r.Left, r.Top, r.Right, r.Top);
-			Line(e.Graphics, style.BorderBottom, r.Left, r.Bottom - 1, r.Right, r.Bottom - 1);
-			Line(e.Graphics, style.BorderLeft, r.Left, r.Top, r.Left, r.Bottom);
-			Line(e.Graphics, style.BorderRight, r.Right - 1, r.Top, r.Right - 1, r.Bottom);
-			Rectangle text = Rectangle.Inflate(r, -4, 0);
-			if (Image != null)
-			{
-				int y = (r.Height - Image.Height) / 2;
-				bool right = (ImageAlign & (ContentAlignment.TopRight | ContentAlignment.MiddleRight | ContentAlignment.BottomRight)) != 0;
-				e.Graphics.DrawImage(Image, right ? r.Right - Image.Width - 4 : r.Left + 4, y, Image.Width, Image.Height);
-				if (!right)
-					text = new Rectangle(text.X + Image.Width + 4, text.Y, text.Width - Image.Width - 4, text.Height);
-			}
 			// Light text on a dark fill, the control's ForeColor on a light one.
 			Color fore = back.GetBrightness() < 0.5f && back.A > 0 ? Color.White : ForeColor;
-			WF.TextRenderer.DrawText(e.Graphics, Text, style.Font ?? Font, text, fore, Draw.Align(TextAlign, false) | WF.TextFormatFlags.EndEllipsis);
-		}
-
-		private static void Line(Graphics g, HeaderBorderStyle b, int x1, int y1, int x2, int y2)
-		{
-			if (b == null || b.Width <= 0 || b.LineColor.IsEmpty)
-				return;
-			using (Pen p = new Pen(b.LineColor, b.Width))
-				g.DrawLine(p, x1, y1, x2, y2);
+			WF.TextRenderer.DrawText(e.Graphics, Text, style.Font ?? Font, Rectangle.Inflate(r, -4, 0), fore, Draw.Align(TextAlign, false) | WF.TextFormatFlags.EndEllipsis);
 		}
 	}
 
@@ -269,14 +248,13 @@ namespace PureComponents.EntrySet.Controls
 		}
 	}
 
-	/// <summary>A NumericUpDown with Prefix and Suffix around the number.</summary>
+	/// <summary>A NumericUpDown; while its text is not a number in range, its bindings keep the last number.</summary>
 	public class SpinEditBox : WF.NumericUpDown
 	{
 		private FormManagerStyle formStyle;
-		private string prefix = "", suffix = "";
 
-		public string Prefix { get { return prefix; } set { prefix = value ?? ""; UpdateEditText(); } }
-		public string Suffix { get { return suffix; } set { suffix = value ?? ""; UpdateEditText(); } }
+		public string Prefix { get; set; }
+		public string Suffix { get; set; }
 		public string Description { get; set; }
 		public Mark LeftMark { get; set; } = new Mark();
 		public Mark RightMark { get; set; } = new Mark();
@@ -305,23 +283,12 @@ namespace PureComponents.EntrySet.Controls
 			BindingFollower.Follow(this);
 		}
 
-		protected override void UpdateEditText()
+		/// <summary>Text that is not yet a number in range ("", "-") is not told to the bindings.</summary>
+		protected override void OnTextChanged(EventArgs e)
 		{
-			base.UpdateEditText();
-			if (prefix.Length > 0 || suffix.Length > 0)
-				Text = prefix + Text + suffix;
-		}
-
-		protected override void ValidateEditText()
-		{
-			string t = Text;
-			if (prefix.Length > 0 && t.StartsWith(prefix))
-				t = t.Substring(prefix.Length);
-			if (suffix.Length > 0 && t.EndsWith(suffix))
-				t = t.Substring(0, t.Length - suffix.Length);
-			if (t != Text)
-				Text = t;
-			base.ValidateEditText();
+			decimal typed;
+			if (decimal.TryParse(Text, out typed) && typed >= Minimum && typed <= Maximum)
+				base.OnTextChanged(e);
 		}
 	}
 
@@ -330,6 +297,7 @@ namespace PureComponents.EntrySet.Controls
 	{
 		private DropDownMode dropDownMode;
 		private bool readOnly;
+		private string shownText;
 		private FormManagerStyle formStyle;
 
 		public ComboBox()
@@ -353,6 +321,20 @@ namespace PureComponents.EntrySet.Controls
 		private void UpdateDropDownStyle()
 		{
 			DropDownStyle = dropDownMode == DropDownMode.DropDown && !readOnly ? WF.ComboBoxStyle.DropDown : WF.ComboBoxStyle.DropDownList;
+		}
+
+		// Mono raises no TextChanged when a new selection changes the text of a DropDownList.
+		protected override void OnSelectedIndexChanged(EventArgs e)
+		{
+			base.OnSelectedIndexChanged(e);
+			if (Text != shownText)
+				OnTextChanged(EventArgs.Empty);
+		}
+
+		protected override void OnTextChanged(EventArgs e)
+		{
+			shownText = Text;
+			base.OnTextChanged(e);
 		}
 
 		private void ApplyColors()

@@ -226,7 +226,7 @@ namespace PureComponents.EntrySet.Lists
 	{
 		private WF.ToolStripDropDown drop;
 		private WF.ToolStripControlHost host;
-		private WF.Label header, status;
+		private WF.Label header;
 
 		public PopupControl()
 		{
@@ -245,19 +245,6 @@ namespace PureComponents.EntrySet.Lists
 		public void BeginInit() { }
 		public void EndInit() { }
 
-		/// <summary>What the popup area holds below its header; none by default.</summary>
-		protected virtual WF.Control CreatePopupContent()
-		{
-			return null;
-		}
-
-		/// <summary>Closes the popup area if it is open.</summary>
-		protected void ClosePopup()
-		{
-			if (drop != null)
-				drop.Close();
-		}
-
 		private void OpenPopup()
 		{
 			if (drop == null)
@@ -265,22 +252,12 @@ namespace PureComponents.EntrySet.Lists
 				WF.Panel area = new WF.Panel();
 				area.BackColor = SystemColors.Window;
 				area.BorderStyle = WF.BorderStyle.FixedSingle;
-				WF.Control content = CreatePopupContent();
-				if (content != null)
-				{
-					content.Dock = WF.DockStyle.Fill;
-					area.Controls.Add(content);
-				}
 				header = new WF.Label();
 				header.Dock = WF.DockStyle.Top;
 				header.BackColor = SystemColors.ActiveCaption;
 				header.ForeColor = SystemColors.ActiveCaptionText;
 				header.TextAlign = ContentAlignment.MiddleLeft;
-				status = new WF.Label();
-				status.Dock = WF.DockStyle.Bottom;
-				status.BackColor = SystemColors.Control;
 				area.Controls.Add(header);
-				area.Controls.Add(status);
 				host = new WF.ToolStripControlHost(area);
 				host.AutoSize = false;
 				host.ControlAlign = ContentAlignment.TopLeft;
@@ -292,18 +269,10 @@ namespace PureComponents.EntrySet.Lists
 			}
 			header.Text = HeaderText;
 			header.Visible = ShowHeader;
-			status.Text = StatusText;
-			status.Visible = ShowStatus;
 			host.Size = PopupAreaSize;
 			host.Control.Size = PopupAreaSize;
 			WF.Control at = ParentControl ?? this;
-			// Kept on the screen: moved left if it would leave it, opened above if there is no room below.
-			Point p = at.PointToScreen(new Point(PopupControlPosition.X, at.Height + PopupControlPosition.Y));
-			Rectangle screen = WF.Screen.FromControl(at).WorkingArea;
-			p.X = Math.Max(screen.Left, Math.Min(p.X, screen.Right - PopupAreaSize.Width));
-			if (p.Y + PopupAreaSize.Height > screen.Bottom)
-				p.Y = Math.Max(screen.Top, at.PointToScreen(Point.Empty).Y - PopupAreaSize.Height);
-			drop.Show(p);
+			drop.Show(at.PointToScreen(new Point(PopupControlPosition.X, at.Height + PopupControlPosition.Y)));
 		}
 
 		protected override void OnClick(EventArgs e)
@@ -336,28 +305,19 @@ namespace PureComponents.EntrySet.Lists
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing && drop != null)
+			{
+				// Mono leaves a disposed drop-down on the screen.
+				drop.Close();
 				drop.Dispose();
+			}
 			base.Dispose(disposing);
 		}
 	}
 
-	/// <summary>A PopupControl whose popup area holds a PictureList; picking an item closes it.</summary>
+	/// <summary>A PopupControl with the picture list's settings.</summary>
 	public class PictureListPopup : PopupControl
 	{
-		private readonly PictureList list = new PictureList();
-
-		public PictureListPopup()
-		{
-			list.SelectedIndexChanged += delegate { SelectedValue = list.SelectedItem; Invalidate(); };
-			list.DoubleClick += delegate { ClosePopup(); };
-		}
-
-		public PictureListStyle PictureListStyle { get { return list.Style; } set { list.Style = value; } }
+		public PictureListStyle PictureListStyle { get; set; }
 		public object SelectedValue { get; set; }
-
-		protected override WF.Control CreatePopupContent()
-		{
-			return list;
-		}
 	}
 }
