@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Windows.Forms;
 using PelviRix;
 using Xunit;
@@ -24,31 +23,10 @@ namespace QRGenerator.Tests
 			return (T)form.Controls.Find(name, true)[0];
 		}
 
-		/// <summary>
-		/// Clicks a button of the dialog; a timer closes every message box it raises. Returns how many came up.
-		/// </summary>
-		private static int Click(Form dialog, string button)
+		/// <summary>Clicks a button of the dialog; returns how many message boxes it raised.</summary>
+		private int Click(Form dialog, string button)
 		{
-			int shown = 0;
-			using (Timer timer = new Timer())
-			{
-				timer.Interval = 100;
-				timer.Tick += delegate
-				{
-					List<Form> forms = new List<Form>();
-					foreach (Form f in Application.OpenForms)
-						forms.Add(f);
-					foreach (Form f in forms)
-						if (f.Modal)
-						{
-							shown++;
-							f.Close();
-						}
-				};
-				timer.Start();
-				Get<Button>(dialog, button).PerformClick();
-			}
-			return shown;
+			return F.MessageBoxes(() => Get<Button>(dialog, button).PerformClick()).Count;
 		}
 
 		private static FindReplaceDialog Open(TextBox box, bool premium, string find, string replace, bool matchCase, bool replaceMode)

@@ -66,6 +66,12 @@ namespace QRGenerator.Tests
 
 		CustomRenderer Renderer { get { return F.Form.render; } }
 
+		/// <summary>The language menu's item of that name.</summary>
+		ToolStripItem Language(string name)
+		{
+			return F.Ui(() => F.Get<ToolStripMenuItem>("spracheToolStripMenuItem").DropDownItems.Cast<ToolStripItem>().First(i => i.Text == name));
+		}
+
 		[Fact]
 		public void Start_OpensTranslatedWindowWithPreview()
 		{
@@ -358,8 +364,8 @@ namespace QRGenerator.Tests
 		public void LanguageSwitch_TranslatesEveryOpenWindow()
 		{
 			Form border = F.Get<Form>("borderSelector");
-			ToolStripItem english = F.Ui(() => F.Get<ToolStripMenuItem>("spracheToolStripMenuItem").DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "English"));
-			ToolStripItem deutsch = F.Ui(() => F.Get<ToolStripMenuItem>("spracheToolStripMenuItem").DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "Deutsch"));
+			ToolStripItem english = Language("English");
+			ToolStripItem deutsch = Language("Deutsch");
 			F.Ui(() => english.PerformClick());
 			Assert.Equal("File", F.Get<ToolStripMenuItem>("dateiToolStripMenuItem").Text);
 			Assert.Equal("Choose frame", F.Ui(() => border.Text));
@@ -376,10 +382,9 @@ namespace QRGenerator.Tests
 			string manual = opened("anleitungToolStripMenuItem");
 			Assert.EndsWith(" Anleitung.pdf", manual);
 			Assert.True(File.Exists(manual));
-			ToolStripItem english = F.Ui(() => F.Get<ToolStripMenuItem>("spracheToolStripMenuItem").DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "English"));
-			F.Ui(() => english.PerformClick());
+			F.Ui(() => Language("English").PerformClick());
 			manual = opened("anleitungToolStripMenuItem");
-			F.Ui(() => F.Get<ToolStripMenuItem>("spracheToolStripMenuItem").DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "Deutsch").PerformClick());
+			F.Ui(() => Language("Deutsch").PerformClick());
 			Assert.EndsWith(" Manual.pdf", manual);
 			Assert.True(File.Exists(manual));
 			// The upgrade menu and the licence status label open the shop.
