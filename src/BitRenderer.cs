@@ -47,6 +47,7 @@ namespace PelviRix {
             if (mode != BitRenderMode.singleImage || multiImageLoaded != img) {
                 highQualityAntialias = anti;
                 mode = BitRenderMode.singleImage;
+                if (fullImage != null) { fullImage.Dispose(); }
                 fullImage = QRGenerator.bitmapFromImageFile(img);
                 doubleColorMap = false;
                 changed = true;
@@ -64,6 +65,7 @@ namespace PelviRix {
         public void setMultiImage(String filename, bool anti) {
             if (mode != BitRenderMode.multiImage || multiImageLoaded != filename) {
                 highQualityAntialias = anti;
+                if (fullImage != null) { fullImage.Dispose(); }
                 fullImage = QRGenerator.bitmapFromImageFile(filename);
                 multiImageLoaded = filename;
                 mode = BitRenderMode.multiImage;
@@ -180,8 +182,8 @@ namespace PelviRix {
             float fx;
             float fy = sy;
             int xc, yc;
-            // Only the right side is clipped to the render width. Output is also capped at the
-            // render width on the bottom side.
+            // The left and right sides are clipped to the render width. Output is also capped at
+            // the render width on the bottom side.
             int maxX = tx + tw;
             int maxW = QRGenerator.g.render.Width;
             int maxY = Math.Min(ty + th, maxW);
@@ -191,7 +193,8 @@ namespace PelviRix {
             }
             if (maxX > maxW) {
                 maxX = maxW;
-            } else if (tx < 0) {
+            }
+            if (tx < 0) {
                 sx -= (int)(tx * 2 * xred);
                 tx = 0;
             }

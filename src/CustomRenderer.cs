@@ -200,6 +200,7 @@ namespace PelviRix
         private float lastShadowOffsetY;
         private float lastShadowIntensity;
         private float lastShadowBlur;
+        private Color lastShadowColor;
         public float shadowOffsetX = 0.3f;
         public float shadowOffsetY = 0.3f;
         public float shadowIntensity = 0.6f;
@@ -450,13 +451,13 @@ namespace PelviRix
                 if (x >= left[i]) { bx = i; }
                 if (y >= left[i]) { by = i; }
             }
-            // Points past the last module's right edge fall in the ring, so they map to index
-            // matrixWidth.
-            if (x > (left[matrixWidth - 1] + bwidth[matrixWidth - 1]))
+            // Points at or past the last module's right edge fall in the ring, so they map to
+            // index matrixWidth.
+            if (x >= (left[matrixWidth - 1] + bwidth[matrixWidth - 1]))
             {
                 bx = matrixWidth;
             }
-            if (y > (left[matrixWidth - 1] + bwidth[matrixWidth - 1]))
+            if (y >= (left[matrixWidth - 1] + bwidth[matrixWidth - 1]))
             {
                 by = matrixWidth;
             }
@@ -903,6 +904,7 @@ namespace PelviRix
                 customImage = new Bitmap(nodata.Width, nodata.Height, PixelFormat.Format32bppArgb);
                 Graphics g = Graphics.FromImage(customImage);
                 g.DrawImageUnscaled(nodata, 0, 0);
+                g.Dispose();
                 validImage = false;
                 // Without a code the logo covers nothing; a stale share would keep timer_Tick
                 // raising and resetting the error correction.
@@ -950,7 +952,7 @@ namespace PelviRix
             if ((lastTW != tw) || (lastBorder != border) || (lastSameBitSize != sameBitSize)) { dims = true; }
             // The shadow is rebuilt when its settings change, when it is turned on, or when the
             // bits were redrawn.
-            if (((lastShadowOffsetX != shadowOffsetX) || (lastShadowOffsetY != shadowOffsetY) || (lastShadowIntensity != shadowIntensity) || (lastShadowBlur != shadowBlur) || (dropShadow && !lastDropShadow) || dims || regenCode))
+            if (((lastShadowOffsetX != shadowOffsetX) || (lastShadowOffsetY != shadowOffsetY) || (lastShadowIntensity != shadowIntensity) || (lastShadowBlur != shadowBlur) || (lastShadowColor != shadowColor) || (dropShadow && !lastDropShadow) || dims || regenCode))
             {
                 remakeBits = true;
             }
@@ -1041,7 +1043,7 @@ namespace PelviRix
              });
                 ImageAttributes attributes = new ImageAttributes();
                 attributes.SetColorMatrix(colorMatrix, System.Drawing.Imaging.ColorMatrixFlag.Default, System.Drawing.Imaging.ColorAdjustType.Default);
-                Graphics.FromImage(bgImage);
+                Graphics.FromImage(bgImage).Dispose();
                 int tx = 0;
                 int ty = 0;
                 int s = 0;
@@ -1078,6 +1080,7 @@ namespace PelviRix
                             bitRender.Draw(bitG, left[i], left[j], i, j, bwidth[i], bwidth[j]);
                         }
                     }
+                    bitG.Dispose();
                 }
                 else
                 {
@@ -1105,6 +1108,7 @@ namespace PelviRix
                     bitRender.FinishFastDraw();
                 }
                 // Cached for later renders and for the shadow, which is built from this bitmap.
+                if (bitsRendered != null) { bitsRendered.Dispose(); }
                 bitsRendered = bits;
             }
 
@@ -1147,7 +1151,7 @@ namespace PelviRix
              });
                 ImageAttributes attributes = new ImageAttributes();
                 attributes.SetColorMatrix(colorMatrix, System.Drawing.Imaging.ColorMatrixFlag.Default, System.Drawing.Imaging.ColorAdjustType.Default);
-                Graphics.FromImage(fgImage);
+                Graphics.FromImage(fgImage).Dispose();
                 int tx = 0;
                 int ty = 0;
                 int s = 0;
@@ -1171,6 +1175,7 @@ namespace PelviRix
             {
                 if (remakeBits)
                 {
+                    if (shadow != null) { shadow.Dispose(); }
                     shadow = new Bitmap(tw, tw, PixelFormat.Format32bppArgb);
                     // Drops the source colour, scales alpha by shadowIntensity, and adds
                     // shadowColor through the translation row, so the shadow keeps the bit shapes
@@ -1192,17 +1197,22 @@ namespace PelviRix
                     int sx = (int)(bw * shadowOffsetX);
                     int sy = (int)(bw * shadowOffsetY);
                     shadowG.DrawImage(bitsRendered, new Rectangle(sx, sy, tw, tw), 0, 0, tw, tw, GraphicsUnit.Pixel, shadowAttributes);
+                    shadowG.Dispose();
                     int blur = (int)(bw * shadowBlur);
                     if (blur > 0)
                     {
+                        Bitmap unblurred = shadow;
                         shadow = Blur(shadow, blur);
+                        unblurred.Dispose();
                     }
                 }
                 // The shadow is drawn before the bits are composited, so it sits under them.
                 tG.DrawImage(shadow, new Rectangle(0, 0, tw, tw), 0, 0, tw, tw, GraphicsUnit.Pixel);
             }
 
+            colG.Dispose();
             multiplyMultiimage(customImage, bitsRendered, colors);
+            colors.Dispose();
 
             // When the effect excludes the logo, it is applied before the logo is drawn.
             if (!effectIncludeLogo)
@@ -1228,6 +1238,7 @@ namespace PelviRix
             {
                 addEffect(tG, tw);
             }
+            tG.Dispose();
             if (showBorder)
             {
                 addBorder(customImage, tw);
@@ -1248,6 +1259,7 @@ namespace PelviRix
             lastShadowOffsetY = shadowOffsetY;
             lastShadowIntensity = shadowIntensity;
             lastShadowBlur = shadowBlur;
+            lastShadowColor = shadowColor;
             lastDropShadow = dropShadow;
 
             watch.Stop();

@@ -226,11 +226,12 @@ namespace PelviRix
 			}
 			File.Delete (p.imageFile);
 			plist.Remove (p);
-			// Borders of group 7 are removed from pattern here, not from borders.
-			if (group != 5) {
+			if (group < 4) {
 				pattern.Remove (p.item);
-			} else {
+			} else if (group < 6) {
 				effects.Remove (p.item);
+			} else {
+				borders.Remove (p.item);
 			}
 			return (p.item);
 		}
@@ -252,8 +253,14 @@ namespace PelviRix
 			if (p.item == null)
 				return null; // corrupt image file
 			plist.Add (p);
-			// Every added item goes into pattern, including effects and borders.
-			this.pattern.Add (p.item);
+			// Each item goes into its own display list, as scanDirectory puts it.
+			if (group < 4) {
+				this.pattern.Add (p.item);
+			} else if (group < 6) {
+				this.effects.Add (p.item);
+			} else {
+				this.borders.Add (p.item);
+			}
 			return (p.item);
 		}
 

@@ -57,14 +57,14 @@ namespace PelviRix
                     // Mail
                 case 3:
                     ret = "mailto:" + editMailEMail.Text;
-                    if (editMailSubject.Text.Length > 0 || editMailEMail.Text.Length > 0) ret += "?";
+                    if (editMailSubject.Text.Length > 0 || editMailBody.Text.Length > 0) ret += "?";
 
                     if (editMailSubject.Text.Length > 0)
                     {
                         ret += "subject=" + urlencode(editMailSubject.Text);
                     }
 
-                    if (editMailSubject.Text.Length > 0 || editMailEMail.Text.Length > 0) ret += "&";
+                    if (editMailSubject.Text.Length > 0 && editMailBody.Text.Length > 0) ret += "&";
 
                     if (editMailBody.Text.Length > 0)
                     {
@@ -144,7 +144,7 @@ namespace PelviRix
                     // WIFI:T:WPA;S:home;P:secret;;
                     ret = "WIFI:T:" + security + ";S:" + editSSID.Text + ";P:" + editWIFIPassword.Text + ";;";
 
-                    if (editSSID.Text.Length == 0 || editWIFIPassword.Text.Length == 0) isValid = false;
+                    if (editSSID.Text.Length == 0 || (editWIFIPassword.Text.Length == 0 && !radioWIFI_NONE.Checked)) isValid = false;
 
                     break;
                 // Map

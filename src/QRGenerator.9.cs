@@ -916,7 +916,7 @@ namespace PelviRix {
 			this.mediaSliderLogosize.ButtonStyle = MediaSlider.MediaSlider.ButtonType.Rectangle;
 			this.mediaSliderLogosize.ContextMenuStrip = null;
 			this.mediaSliderLogosize.DataBindings.Add(new Binding("Value", this.binding, "LogoSize", true, DataSourceUpdateMode.OnPropertyChanged));
-			this.mediaSliderLogosize.LargeChange = 100;
+			this.mediaSliderLogosize.LargeChange = 10;
 			this.mediaSliderLogosize.Location = new System.Drawing.Point(165, 58);
 			this.mediaSliderLogosize.Margin = new System.Windows.Forms.Padding(0);
 			this.mediaSliderLogosize.Maximum = 100;

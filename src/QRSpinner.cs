@@ -62,7 +62,11 @@ namespace PelviRix
 
         private void QRSpinner_Paint(object sender, PaintEventArgs e)
         {
-            e.Graphics.DrawImage(imageListSpinner.Images[idx], 0, 0);
+            // The image list hands out a new copy of the frame on each access.
+            using (Image frame = imageListSpinner.Images[idx])
+            {
+                e.Graphics.DrawImage(frame, 0, 0);
+            }
         }
 
         /// <summary>

@@ -156,9 +156,9 @@ namespace QRGenerator.Tests
 
 		/// <summary>
 		/// Runs act and closes every message box shown meanwhile, waiting after act for at least
-		/// `expected` of them. Returns each as "caption: text".
+		/// `expected` of them, with `answer` where one is given. Returns each as "caption: text".
 		/// </summary>
-		public List<string> MessageBoxes(Action act, int expected = 0)
+		public List<string> MessageBoxes(Action act, int expected = 0, DialogResult answer = DialogResult.None)
 		{
 			var seen = new List<string>();
 			var t = Ui(() => new System.Windows.Forms.Timer { Interval = 100 });
@@ -170,7 +170,8 @@ namespace QRGenerator.Tests
 						if (d.GetType().Name == "MessageBoxForm")
 						{
 							lock (seen) seen.Add(d.Text + ": " + d.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(d));
-							d.Close();
+							if (answer == DialogResult.None) d.Close();
+							else d.DialogResult = answer;
 						}
 				};
 				t.Start();

@@ -154,6 +154,9 @@ namespace QRGenerator.Tests
 			Assert.Equal("WIFI:T:WEP;S:Heimnetz;P:geheim;;", Render(5));
 			Prop("radioWIFI_NONE", "Checked", true);
 			Assert.Equal("WIFI:T:nopass;S:Heimnetz;P:geheim;;", Render(5));
+			// An open network needs no password.
+			Type("editWIFIPassword", "");
+			Assert.Equal("WIFI:T:nopass;S:Heimnetz;P:;;", Render(5));
 		}
 
 		[Fact]

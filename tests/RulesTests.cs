@@ -122,6 +122,16 @@ namespace QRGenerator.Tests
 		}
 
 		[Fact]
+		public void Shadow_IsRebuiltWhenOnlyItsColourChanges()
+		{
+			CustomRenderer r = Rendered("Schatten");
+			r.dropShadow = true;
+			Bitmap black = F.Ui(() => new Bitmap(r.RenderCode()));
+			r.shadowColor = Color.Red;
+			Assert.True(FormFixture.Differs(black, F.Ui(() => new Bitmap(r.RenderCode()))));
+		}
+
+		[Fact]
 		public void Logo_ReleaseClearsTheModulesUnderIt()
 		{
 			CustomRenderer r = Rendered("Logo frei");

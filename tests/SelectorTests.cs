@@ -119,6 +119,8 @@ namespace QRGenerator.Tests
 			QRPattern e = Upload(s, "buttonUpload", Picture("seltest-effect.png", 32, 32, Color.Black));
 			Assert.Equal(5, e.group);
 			Assert.StartsWith(Path.Combine(UserDir, "effects"), e.imageFile);
+			Assert.Contains(e.item, F.Form.pattern.effects);
+			Assert.DoesNotContain(e.item, F.Form.pattern.pattern);
 
 			Pick(s, e);
 			F.WaitRender();
@@ -141,8 +143,17 @@ namespace QRGenerator.Tests
 			Bitmap before = F.Ui(() => new Bitmap(F.Full));
 			var s = Open<BorderSelector>("buttonSelectBorder_Click", "borderSelector");
 			// The frame's blue is the code's opacity: blue inside, a ring without blue cuts the edge away.
-			QRPattern p = Upload(s, "buttonUpload", Picture("seltest-frame.png", 64, 64, Color.Blue, 0, 8));
-			Assert.Equal(7, p.group);
+			string frame = Picture("seltest-frame.png", 64, 64, Color.Blue, 0, 8);
+			QRPattern old = Upload(s, "buttonUpload", frame);
+			Assert.Equal(7, old.group);
+			Assert.Contains(old.item, F.Form.pattern.borders);
+			Assert.DoesNotContain(old.item, F.Form.pattern.pattern);
+			// The same name again, with the overwrite confirmed, replaces the frame's entry.
+			QRPattern p = null;
+			F.MessageBoxes(() => p = Upload(s, "buttonUpload", frame), 1, DialogResult.Yes);
+			Assert.NotSame(old, p);
+			Assert.DoesNotContain(old.item, F.Form.pattern.borders);
+			Assert.Contains(p.item, F.Form.pattern.borders);
 
 			Pick(s, p);
 			F.WaitRender();
