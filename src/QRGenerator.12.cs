@@ -226,13 +226,10 @@ namespace PelviRix
 			}
 			File.Delete (p.imageFile);
 			plist.Remove (p);
-			if (group < 4) {
-				pattern.Remove (p.item);
-			} else if (group < 6) {
-				effects.Remove (p.item);
-			} else {
-				borders.Remove (p.item);
-			}
+			// As in deleteItem, only one display list holds the item.
+			pattern.Remove (p.item);
+			effects.Remove (p.item);
+			borders.Remove (p.item);
 			return (p.item);
 		}
 

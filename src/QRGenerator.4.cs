@@ -132,17 +132,16 @@ namespace PelviRix
                 // exists. Copying into a new 32bpp ARGB bitmap gives every loaded image an alpha
                 // channel and the same pixel format, and makes the result independent of the
                 // source image, which is disposed afterwards.
-                using (Image img = Image.FromStream( new MemoryStream( File.ReadAllBytes( file ) ) ))
-                {
-                    Bitmap bm = new Bitmap( img.Width, img.Height, PixelFormat.Format32bppArgb );
-                    using (Graphics g = Graphics.FromImage( bm ))
-                    {
-                        g.DrawImage( img, new Rectangle( 0, 0, img.Width, img.Height ), new Rectangle( 0, 0, img.Width, img.Height ), GraphicsUnit.Pixel );
+                Image img = Image.FromStream( new MemoryStream( File.ReadAllBytes( file ) ) );
+                Bitmap bm = new Bitmap( img.Width, img.Height, PixelFormat.Format32bppArgb );
+                Graphics g = Graphics.FromImage( bm );
 
-                        g.Flush();
-                    }
-                    return bm;
-                }
+                g.DrawImage( img, new Rectangle( 0, 0, img.Width, img.Height ), new Rectangle( 0, 0, img.Width, img.Height ), GraphicsUnit.Pixel );
+
+                g.Flush();
+                g.Dispose();
+                img.Dispose();
+                return bm;
 
             }
             catch (Exception ex)
